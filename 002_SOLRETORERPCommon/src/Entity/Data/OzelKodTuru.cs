@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace SOLRETOR.ERP.Common.Entity.Data
+{
+    /// <summary>
+    /// Values are set explicitly, so reordering members keeps them unchanged.
+    /// </summary>
+    public enum OzelKodTuru
+    {
+        [Display(Name = "Faturalar")]
+        CariKart = 0,
+        [Display(Name = "Faturalar")]
+        Stok = 1
+    }
+}
