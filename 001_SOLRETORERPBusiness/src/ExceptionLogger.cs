@@ -34,11 +34,17 @@ namespace SOLRETOR.ERP.Business
                 var _exception = exception as DbEntityValidationException;
 
                 var _validationErrors = _exception.EntityValidationErrors.SelectMany(x => x.ValidationErrors.Select(y => string.Format("{0}: {1}", y.PropertyName, y.ErrorMessage)));
+                _message = string.Join(Environment.NewLine, _validationErrors);
             }
+            else
+            {
+                _message = exception.Message;
+            }
+            WriteLog(_message);
         }
         private void WriteLog(string message)
         {
-          
+            File.AppendAllText(_fullPath, string.Format("{0:dd.MM.yyyy HH:mm:ss} {1}{2}", DateTime.Now, message, Environment.NewLine));
         }
     }
 }

@@ -117,7 +117,11 @@ namespace SOLRETOR.ERP.Common.Utils
         /// Cari/Firma Kredi Kartı Çekim Ekstre
         /// </summary>
         [Display(Name = "Cari/Firma Kredi Kartı Çekim Ekstre")]
-        CariFirmaKrediKartiCekimEkstre = 272
+        CariFirmaKrediKartiCekimEkstre = 272,
+
+        SsOrder = 512,
+        SsKontrol = 513,
+        SsAyar = 514
     }
     #endregion
 

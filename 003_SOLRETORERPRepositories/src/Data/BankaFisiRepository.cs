@@ -33,7 +33,7 @@ namespace SOLRETOR.ERP.Repositories.Data
         {
             // The list totals come from the voucher's bank rows, not from the stored ToplamBorc
             // and ToplamAlacak.
-            var hareketlerQuery = Context.Set<BankaHareketi>().Where(x => x.Modul == BankaHareketiModul.BankaSatirTakip);
+            var hareketlerQuery = Context.Set<BankaHareketi>().Where(x => x.Modul == BankaHareketiModul.BankaFisi);
             var query = Set.Include(x => x.Isyeri)
                 .GroupJoin(hareketlerQuery,
                     f => f.Id,
@@ -74,7 +74,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                 .Include(x => x.CariKart)
                 .Include(x => x.BankaHesabi.Banka)
                 .Where(x => x.Aktif
-                    && x.Modul == BankaHareketiModul.BankaSatirTakip
+                    && x.Modul == BankaHareketiModul.BankaFisi
                     && x.Tur == (byte)fisTuru
                     && x.CaprazHareketId == null);
 
@@ -116,12 +116,12 @@ namespace SOLRETOR.ERP.Repositories.Data
         {
             switch (fisTuru)
             {
-                case BankaFisTuru.KrediKartiCekimi:
-                    fisTuru = BankaFisTuru.KrediKartiCekimTahsili;
+                case BankaFisTuru.CariKrediKartiCekimFisi:
+                    fisTuru = BankaFisTuru.CariKrediKartiTahsilFisi;
                     break;
 
-                case BankaFisTuru.TaksitliKrediKartiCekimi:
-                    fisTuru = BankaFisTuru.TaksitliKrediKartiCekimTahsili;
+                case BankaFisTuru.FirmaKrediKartiCekimFisi:
+                    fisTuru = BankaFisTuru.FirmaKrediKartiTahsilFisi;
                     break;
 
                 default:
@@ -133,7 +133,7 @@ namespace SOLRETOR.ERP.Repositories.Data
             var fis = new BankaFisi
             {
                 Tur = fisTuru,
-                FisNumarasi = new NumaraSablonuRepository(Context).GetNumara(Common.Utils.Modul.BankaModul),
+                FisNumarasi = new NumaraSablonuRepository((DataDbContext)Context).GetNumara(Common.Utils.Modul.BankaIslemleri),
                 Tarih = DateTime.Now,
                 Isyeri = isyeri,
                 Aciklama = string.Empty,
@@ -211,14 +211,14 @@ namespace SOLRETOR.ERP.Repositories.Data
                     var bankaHareketleri = Context.Set<BankaHareketi>();
                     foreach (var hareket in hareketler)
                     {
-                        hareket.Modul = BankaHareketiModul.BankaSatirTakip;
+                        hareket.Modul = BankaHareketiModul.BankaFisi;
                         hareket.Tur = (byte)fis.Tur;
                         hareket.ReferansId = fis.Id;
                         hareket.FisNumarasi = fis.FisNumarasi;
                         hareket.Tarih = fis.Tarih;
                         hareket.Isyeri = fis.Isyeri;
 
-                        if (fis.Tur == BankaFisTuru.KrediKartiCekimTahsili || fis.Tur == BankaFisTuru.TaksitliKrediKartiCekimTahsili)
+                        if (fis.Tur == BankaFisTuru.CariKrediKartiTahsilFisi || fis.Tur == BankaFisTuru.FirmaKrediKartiTahsilFisi)
                         {
                             // Only the reversal row has no CaprazHareket object, just the id of
                             // the original charge. Linking the charge back to it sets
@@ -239,12 +239,12 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                     // Only these four types move a current account. Its Borc and Alacak are the
                     // bank row's swapped.
-                    if (fis.Tur == BankaFisTuru.Tahsilat || fis.Tur == BankaFisTuru.Odeme || fis.Tur == BankaFisTuru.KrediKartiCekimi || fis.Tur == BankaFisTuru.TaksitliKrediKartiCekimi)
+                    if (fis.Tur == BankaFisTuru.GelenHavale || fis.Tur == BankaFisTuru.GonderilenHavale || fis.Tur == BankaFisTuru.CariKrediKartiCekimFisi || fis.Tur == BankaFisTuru.FirmaKrediKartiCekimFisi)
                     {
                         //cari hesap hareketleri
                         var cariHareketler = hareketler.Select(x => new CariHesapHareketi
                                                         {
-                                                            Modul = CariHesapHareketiModul.BankaModul,
+                                                            Modul = CariHesapHareketiModul.BankaHareketi,
                                                             Tur = (byte)fis.Tur,
                                                             ReferansId = fis.Id,
                                                             FisNumarasi = fis.FisNumarasi,
@@ -259,12 +259,12 @@ namespace SOLRETOR.ERP.Repositories.Data
                         Context.Set<CariHesapHareketi>().AddRange(cariHareketler);
                     }
 
-                    var numaraSablonuRepository = new NumaraSablonuRepository(Context);
+                    var numaraSablonuRepository = new NumaraSablonuRepository((DataDbContext)Context);
                     // The counter is advanced only when the voucher used the current template
                     // number. A manually typed number leaves it unchanged.
-                    if (numaraSablonuRepository.GetNumara(Common.Utils.Modul.BankaModul) == fis.FisNumarasi)
+                    if (numaraSablonuRepository.GetNumara(Common.Utils.Modul.BankaIslemleri) == fis.FisNumarasi)
                     {
-                        numaraSablonuRepository.Artir(Common.Utils.Modul.BankaModul);
+                        numaraSablonuRepository.Artir(Common.Utils.Modul.BankaIslemleri);
                     }
 
                     Context.SaveChanges();
@@ -300,7 +300,7 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                     foreach (var hareket in eklenecekHareketler)
                     {
-                        hareket.Modul = BankaHareketiModul.BankaSatirTakip;
+                        hareket.Modul = BankaHareketiModul.BankaFisi;
                         hareket.Tur = (byte)fis.Tur;
                         hareket.ReferansId = fis.Id;
                         hareket.FisNumarasi = fis.FisNumarasi;
@@ -317,14 +317,14 @@ namespace SOLRETOR.ERP.Repositories.Data
                     {
                         // Current-account rows are matched to a bank row by the bank row's id.
                         var cariHareket = Context.Set<CariHesapHareketi>()
-                            .FirstOrDefault(x => x.Modul == CariHesapHareketiModul.BankaModul && x.ReferansId == bankaHareketi.Id);
+                            .FirstOrDefault(x => x.Modul == CariHesapHareketiModul.BankaHareketi && x.ReferansId == bankaHareketi.Id);
 
                         // Types that do not touch a current account, and rows marked deleted, lose
                         // any existing current-account row.
-                        if ((fis.Tur != BankaFisTuru.Tahsilat
-                            && fis.Tur != BankaFisTuru.Odeme
-                            && fis.Tur != BankaFisTuru.KrediKartiCekimi
-                            && fis.Tur != BankaFisTuru.TaksitliKrediKartiCekimi)
+                        if ((fis.Tur != BankaFisTuru.GelenHavale
+                            && fis.Tur != BankaFisTuru.GonderilenHavale
+                            && fis.Tur != BankaFisTuru.CariKrediKartiCekimFisi
+                            && fis.Tur != BankaFisTuru.FirmaKrediKartiCekimFisi)
                             || silinenSatirIdleri.Any(s => s == bankaHareketi.Id))
                         {
                             if (cariHareket != null)
@@ -339,7 +339,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                         if (yeniKayit)
                             cariHareket = new CariHesapHareketi();
 
-                        cariHareket.Modul = CariHesapHareketiModul.BankaModul;
+                        cariHareket.Modul = CariHesapHareketiModul.BankaHareketi;
                         cariHareket.Tur = (byte)fis.Tur;
                         cariHareket.ReferansId = bankaHareketi.Id;
                         cariHareket.FisNumarasi = fis.FisNumarasi;
@@ -374,14 +374,14 @@ namespace SOLRETOR.ERP.Repositories.Data
             {
                 try
                 {
-                    IBankaFisiRepository repository = new BankaFisiRepository(Context);
+                    IBankaFisiRepository repository = new BankaFisiRepository((DataDbContext)Context);
                     IRepository<BankaHareketi> bankaHareketlerContext = new Repository<BankaHareketi>(Context);
                     IRepository<CariHesapHareketi> cariHareketlerContext = new Repository<CariHesapHareketi>(Context);
 
                     var fis = repository.First(x => x.Id == fisId);
                     repository.Delete(fis);
 
-                    var cariHareketler = cariHareketlerContext.ToList(x => x.Modul == CariHesapHareketiModul.BankaModul && x.ReferansId == fisId);
+                    var cariHareketler = cariHareketlerContext.ToList(x => x.Modul == CariHesapHareketiModul.BankaHareketi && x.ReferansId == fisId);
                     foreach (var cariHareket in cariHareketler)
                     {
                         cariHareketlerContext.Delete(cariHareket);
@@ -389,13 +389,13 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                     var bankaHareketler = Context.Set<BankaHareketi>()
                         .Include(x => x.CaprazHareket.CaprazHareket)
-                        .Where(x => x.Modul == BankaHareketiModul.BankaSatirTakip && x.ReferansId == fisId)
+                        .Where(x => x.Modul == BankaHareketiModul.BankaFisi && x.ReferansId == fisId)
                         .ToList();
 
                     // For a collection voucher, each row's linked row loses its back-link. For a
                     // reversal row this is the original charge, which becomes open again. A row
                     // without CaprazHareket throws here, and the delete rolls back.
-                    if (fis.Tur == BankaFisTuru.KrediKartiCekimTahsili || fis.Tur == BankaFisTuru.TaksitliKrediKartiCekimTahsili)
+                    if (fis.Tur == BankaFisTuru.CariKrediKartiTahsilFisi || fis.Tur == BankaFisTuru.FirmaKrediKartiTahsilFisi)
                         foreach (var hareket in bankaHareketler)
                             hareket.CaprazHareket.CaprazHareket = null;
 
@@ -423,10 +423,10 @@ namespace SOLRETOR.ERP.Repositories.Data
             var fis = Set.First(x => x.Id == fisId);
             // A charge voucher counts as collected once any of its rows has a cross-linked row.
             // Other types always return false. First throws for an unknown id.
-            if (fis.Tur == BankaFisTuru.KrediKartiCekimi || fis.Tur == BankaFisTuru.TaksitliKrediKartiCekimi)
+            if (fis.Tur == BankaFisTuru.CariKrediKartiCekimFisi || fis.Tur == BankaFisTuru.FirmaKrediKartiCekimFisi)
             {
                 var bankaHareketler = Context.Set<BankaHareketi>().Include(x => x.CaprazHareket)
-                    .Where(x => x.Modul == BankaHareketiModul.BankaSatirTakip && x.ReferansId == fisId)
+                    .Where(x => x.Modul == BankaHareketiModul.BankaFisi && x.ReferansId == fisId)
                     .ToList();
                 return bankaHareketler.Any(x => x.CaprazHareket != null);
             }
@@ -461,15 +461,15 @@ namespace SOLRETOR.ERP.Repositories.Data
             
             switch (tur)
             {
-                case BankaFisTuru.TaksitliKrediKartiCekimi:
-                case BankaFisTuru.KrediKartiCekimi:
+                case BankaFisTuru.FirmaKrediKartiCekimFisi:
+                case BankaFisTuru.CariKrediKartiCekimFisi:
                     var query = Context.Set<BankaHareketi>()
                         .Include(x => x.BankaHesabi.Banka)
                         .Include(x => x.CariKart)
                         .Include(x => x.Isyeri)
                         .Include(x => x.Kasa)
                         .Include(x => x.CaprazHareket)
-                        .Where(x => x.Modul == BankaHareketiModul.BankaSatirTakip && x.Tur == (byte)tur && x.BankaHesabi.BankaId == bankaId);
+                        .Where(x => x.Modul == BankaHareketiModul.BankaFisi && x.Tur == (byte)tur && x.BankaHesabi.BankaId == bankaId);
 
                     query.Select(x => new
                                         {
@@ -527,10 +527,10 @@ namespace SOLRETOR.ERP.Repositories.Data
         {
             switch (modul)
             {
-                case BankaHareketiModul.BankaSatirTakip:
+                case BankaHareketiModul.BankaFisi:
                     return ((BankaFisTuru)tur).ToDisplayString();
 
-                case BankaHareketiModul.KasaSatirTakip:
+                case BankaHareketiModul.KasaFisi:
                     return ((KasaFisiTuru)tur).ToDisplayString();
 
                 default:

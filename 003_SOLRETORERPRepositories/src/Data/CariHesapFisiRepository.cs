@@ -137,9 +137,9 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                     // The sequence advances only when the voucher used the current template
                     // number, so a hand-typed number leaves it as it is.
-                    if (numaraSablonuRepository.GetNumara(Modul.CariHesapFisi) == fis.FisNumarasi)
+                    if (numaraSablonuRepository.GetNumara(Modul.CariHesapFisleri) == fis.FisNumarasi)
                     {
-                        numaraSablonuRepository.Artir(Modul.CariHesapFisi);
+                        numaraSablonuRepository.Artir(Modul.CariHesapFisleri);
                     }
 
                     Context.SaveChanges();
@@ -195,7 +195,7 @@ namespace SOLRETOR.ERP.Repositories.Data
 
             // Only Tahsilat and Ödeme vouchers keep a cash entry. Any other type, or having no
             // Kasa, removes an existing one.
-            if (fis.Kasa != null && (fis.Tur == CariHesapFisTuru.Tahsilat || fis.Tur==CariHesapFisTuru.Ödeme))
+            if (fis.Kasa != null && (fis.Tur == CariHesapFisTuru.NakitTahsilat || fis.Tur==CariHesapFisTuru.NakitOdeme))
             {
                 if (kasaHareketi == null)
                 {

@@ -64,9 +64,9 @@ namespace SOLRETOR.ERP.Repositories.Data
         {
             switch (modul)
             {
-                case CariHesapHareketiModul.FATURA: return ((FaturaTuru)tur).ToDisplayString();
-                case CariHesapHareketiModul.CARI_HESAP: return ((CariHesapFisTuru)tur).ToDisplayString();
-                case CariHesapHareketiModul.BANKA: return ((BankaFisTuru)tur).ToDisplayString();
+                case CariHesapHareketiModul.Fatura: return ((FaturaTuru)tur).ToDisplayString();
+                case CariHesapHareketiModul.CariHesapFisi: return ((CariHesapFisTuru)tur).ToDisplayString();
+                case CariHesapHareketiModul.BankaHareketi: return ((BankaFisTuru)tur).ToDisplayString();
                 default: throw new NotImplementedException(string.Format("{0} modülünün türü tanımlı değil.", modul.ToDisplayString()));
             }
         }

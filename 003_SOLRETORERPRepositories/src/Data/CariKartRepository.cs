@@ -72,7 +72,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                     return ((FaturaTuru)tur).ToDisplayString();
                 case CariHesapHareketiModul.CariHesapFisi:
                     return ((CariHesapFisTuru)tur).ToDisplayString();
-                case CariHesapHareketiModul.Banka:
+                case CariHesapHareketiModul.BankaHareketi:
                     return ((BankaFisTuru)tur).ToDisplayString();
                 default:
                     throw new NotImplementedException();

@@ -46,7 +46,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                     Context.SaveChanges();
 
                     /// Fatura satırlarından Stok Hareketi oluşturuluyor.
-                    if (entity.Durum == FaturaDurumu.Onaylandı)
+                    if (entity.Durum == FaturaDurumu.SevkEdildi)
                     {
                         // Null entries in Satirlar are skipped. Each remaining line produces
                         // exactly one stock movement.
@@ -54,7 +54,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                         {
                             var stokHareketi = new StokHareketi
                             {
-                                Modul = StokHareketiModul.Fatura,
+                                Modul = StokHareketiModul.FaturaSatiri,
                                 Tur = (byte)entity.Tur,
                                 ReferansId = x.Id,
                                 FisNumarasi = entity.FaturaNumarasi,
@@ -167,9 +167,9 @@ namespace SOLRETOR.ERP.Repositories.Data
                     // current number. A hand-typed number leaves the template as it is. The
                     // repository is built on this context, so the increment takes part in this
                     // transaction.
-                    if (nRepo.GetNumara(Modul.Fatura) == entity.FaturaNumarasi)
+                    if (nRepo.GetNumara(Modul.Faturalar) == entity.FaturaNumarasi)
                     {
-                        nRepo.Artir(Modul.Fatura);
+                        nRepo.Artir(Modul.Faturalar);
                     }
 
                     /// Sonuçlar Kayıt Ediliyor.
@@ -223,13 +223,13 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                     #region StokHareketi
                     /// Stok Hareketi Gerekirse oluşturuluyor ve güncelleniyor.
-                    if (fatura.Durum == FaturaDurumu.Onaylandı)
+                    if (fatura.Durum == FaturaDurumu.SevkEdildi)
                     {
                         foreach (var eklenecekSatir in eklenmemeisSatirIdleri)
                         {
                             // At most one stock movement is expected per line, found by module and
                             // line Id. If none exists, a new one is created.
-                            var stokHareket = Context.Set<StokHareketi>().FirstOrDefault(x => x.Modul == StokHareketiModul.Fatura && x.ReferansId == eklenecekSatir.Id);
+                            var stokHareket = Context.Set<StokHareketi>().FirstOrDefault(x => x.Modul == StokHareketiModul.FaturaSatiri && x.ReferansId == eklenecekSatir.Id);
 
                             var insert = stokHareket == null;
 
@@ -238,7 +238,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                                 stokHareket = new StokHareketi();
                             }
 
-                            stokHareket.Modul = StokHareketiModul.Fatura;
+                            stokHareket.Modul = StokHareketiModul.FaturaSatiri;
                             stokHareket.Tur = (byte)fatura.Tur;
                             stokHareket.ReferansId = eklenecekSatir.Id;
                             stokHareket.FisNumarasi = fatura.FaturaNumarasi;
@@ -321,21 +321,21 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                     // A pending invoice must have no stock effect. Every movement of every saved
                     // line is removed, including movements of lines approved earlier.
-                    if (fatura.Durum == FaturaDurumu.Beklemede)
+                    if (fatura.Durum == FaturaDurumu.SevkEdilmedi)
                     {
                         // Read after the first save, so lines added in this edit are covered as
                         // well.
                         var satirIdleri = faturaSatirlari.Where(x => x.Id != 0).Select(x => x.Id).ToArray();
-                        var stokHareketleri = Context.Set<StokHareketi>().Where(x => x.Modul == StokHareketiModul.Fatura && satirIdleri.Any(s => s == x.ReferansId)).ToList();
+                        var stokHareketleri = Context.Set<StokHareketi>().Where(x => x.Modul == StokHareketiModul.FaturaSatiri && satirIdleri.Any(s => s == x.ReferansId)).ToList();
 
                         Context.Set<StokHareketi>().RemoveRange(stokHareketleri);
                     }
-                    else if (fatura.Durum == FaturaDurumu.Onaylandı)
+                    else if (fatura.Durum == FaturaDurumu.SevkEdildi)
                     {   // Onaylandığı durumda stoğa etki etmeyenler
                         // In an approved invoice the remaining lines were updated above. Only the
                         // movements of the deleted lines are removed here.
                         var silinecekSatirIdleri = faturaSatirlari.Where(x => silinenSatirIdleri.Any(s => s == x.Id)).Select(x => x.Id).ToArray();
-                        var stokHareketleri = Context.Set<StokHareketi>().Where(x => x.Modul == StokHareketiModul.Fatura && silinecekSatirIdleri.Any(s => s == x.ReferansId)).ToList();
+                        var stokHareketleri = Context.Set<StokHareketi>().Where(x => x.Modul == StokHareketiModul.FaturaSatiri && silinecekSatirIdleri.Any(s => s == x.ReferansId)).ToList();
 
                         Context.Set<StokHareketi>().RemoveRange(stokHareketleri);
                     }

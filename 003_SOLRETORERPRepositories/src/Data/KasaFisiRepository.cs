@@ -103,8 +103,8 @@ namespace SOLRETOR.ERP.Repositories.Data
                     result += Context.SaveChanges();
 
                     //FİŞ NUMARASI ATA
-                    NumaraSablonuRepository repository = new NumaraSablonuRepository(Context);
-                    repository.Artir(Modul.KasaFisi, fis.FisNumarasi);
+                    NumaraSablonuRepository repository = new NumaraSablonuRepository((DataDbContext)Context);
+                    repository.Artir(Modul.KasaIslemleri, fis.FisNumarasi);
                     Context.SaveChanges();
 
                     transaction.Commit();
@@ -154,8 +154,8 @@ namespace SOLRETOR.ERP.Repositories.Data
                     result += Context.SaveChanges();
 
                     //FİŞ NUMARASI ATA
-                    NumaraSablonuRepository repository = new NumaraSablonuRepository(Context);
-                    repository.Artir(Modul.KasaFisi, fis.FisNumarasi);
+                    NumaraSablonuRepository repository = new NumaraSablonuRepository((DataDbContext)Context);
+                    repository.Artir(Modul.KasaIslemleri, fis.FisNumarasi);
                     Context.SaveChanges();
 
                     transaction.Commit();

@@ -40,8 +40,8 @@ namespace SOLRETOR.ERP.Repositories.Data
 
             // Only queues missing entries and does not save, so one SaveChanges below covers all
             // six modules.
-            bool eklenen1 = YoksaEkle(ekliModuller, Modul.Cari);
-            bool eklenen2 = YoksaEkle(ekliModuller, Modul.StokKart);
+            bool eklenen1 = YoksaEkle(ekliModuller, Modul.CariKart);
+            bool eklenen2 = YoksaEkle(ekliModuller, Modul.Stok);
             bool eklenen3 = YoksaEkle(ekliModuller, Modul.StokFiyatKarti);
             bool eklenen4 = YoksaEkle(ekliModuller, Modul.SsOrder);
             bool eklenen5 = YoksaEkle(ekliModuller, Modul.SsKontrol);

@@ -36,7 +36,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                     var i = Context.SaveChanges();
                     foreach (var hareket in hareketler)
                     {
-                        hareket.Modul = StokHareketiModul.Stok;
+                        hareket.Modul = StokHareketiModul.StokFisi;
                         hareket.Tur = (byte)fis.Tur;
                         hareket.ReferansId = fis.Id;
                         hareket.FisNumarasi = fis.FisNumarasi;
@@ -66,7 +66,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                     i += Context.SaveChanges();
                     // Numbering is advanced on this context and saved before commit, so a rollback
                     // does not use up a number.
-                    new NumaraSablonuRepository((DataDbContext)Context).Artir(Common.Utils.Modul.Stok, fis.FisNumarasi);
+                    new NumaraSablonuRepository((DataDbContext)Context).Artir(Common.Utils.Modul.StokIslemleri, fis.FisNumarasi);
                     Context.SaveChanges();
                     dbTransaction.Commit();
                     // The count covers the slip and its lines, not the numbering save.
@@ -84,7 +84,7 @@ namespace SOLRETOR.ERP.Repositories.Data
         public int UpdateWithTransaction(StokFisi fis, IEnumerable<StokHareketi> hareketler, Depo depo)
         {
             // Sarf slips are never updated; nothing is touched and 0 is returned.
-            if (fis.Tur == StokFisiTuru.Sarf) return 0;
+            if (fis.Tur == StokFisiTuru.SayimEksigiFisi) return 0;
 
             // This filter is lazy and reruns on each enumeration below.
             hareketler = hareketler.Where(x=>x != null);
@@ -92,7 +92,7 @@ namespace SOLRETOR.ERP.Repositories.Data
             {
                 try
                 {
-                    var tumHareketler = Context.Set<StokHareketi>().Where(x => x.ReferansId == fis.Id && x.Modul == StokHareketiModul.Stok).ToList();
+                    var tumHareketler = Context.Set<StokHareketi>().Where(x => x.ReferansId == fis.Id && x.Modul == StokHareketiModul.StokFisi).ToList();
                     // Stored lines whose Id is missing from the incoming set are deleted, and
                     // lines with Id 0 are inserted.
                     var silinecekHareketler = tumHareketler.Where(x => !hareketler.Any(h => h.Id == x.Id));
@@ -101,7 +101,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                     Context.Set<StokHareketi>().RemoveRange(silinecekHareketler);
                     foreach (var hareket in hareketler)
                     {
-                        hareket.Modul = StokHareketiModul.Stok;
+                        hareket.Modul = StokHareketiModul.StokFisi;
                         hareket.Tur = (byte)fis.Tur;
                         hareket.ReferansId = fis.Id;
                         hareket.FisNumarasi = fis.FisNumarasi;

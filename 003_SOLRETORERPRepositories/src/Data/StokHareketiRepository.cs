@@ -59,9 +59,9 @@ namespace SOLRETOR.ERP.Repositories.Data
         /// </summary>
         private string GetTur(StokHareketiModul modul, byte tur)
         {
-            if (modul == StokHareketiModul.Fatura)
+            if (modul == StokHareketiModul.FaturaSatiri)
                 return ((FaturaTuru)tur).ToDisplayString();
-            if (modul == StokHareketiModul.Stok)
+            if (modul == StokHareketiModul.StokFisi)
                 return ((StokFisiTuru)tur).ToDisplayString();
             throw new NotImplementedException(string.Format("{0} modülü tanımlanmamış.", modul.ToDisplayString()));
         }

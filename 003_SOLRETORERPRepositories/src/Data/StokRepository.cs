@@ -84,7 +84,7 @@ namespace SOLRETOR.ERP.Repositories.Data
         {
             switch (modul)
             {
-                case StokHareketiModul.Fatura:
+                case StokHareketiModul.FaturaSatiri:
                     return ((FaturaTuru)tur).ToDisplayString();
                 case StokHareketiModul.StokFisi:
                     return ((StokFisiTuru)tur).ToDisplayString();

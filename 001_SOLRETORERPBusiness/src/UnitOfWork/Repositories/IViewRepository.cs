@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using SOLRETOR.ERP.Common.Entity;
+using SOLRETOR.ERP.Repositories.Interface;
 
 namespace SOLRETOR.ERP.Business.UnitOfWork.Repositories
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
+using SOLRETOR.ERP.Repositories.Interface;
 
 namespace SOLRETOR.ERP.Business.UnitOfWork.Repositories
 {
@@ -27,6 +28,11 @@ namespace SOLRETOR.ERP.Business.UnitOfWork.Repositories
             // save.
             Set.Attach(entity);
             Context.Entry(entity).State = EntityState.Modified;
+        }
+
+        public virtual void Delete(params object[] keyValues)
+        {
+            Set.Remove(Set.Find(keyValues));
         }
 
         public virtual void Delete(T entity)

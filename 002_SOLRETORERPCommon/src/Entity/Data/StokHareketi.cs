@@ -57,6 +57,16 @@ namespace SOLRETOR.ERP.Common.Entity.Data
         /// </summary>
         public double AnaBirimMiktarCikis { get; set; }
         /// <summary>
+        /// Miktar bakiyesi (giriş - çıkış)
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public double MiktarBakiye => MiktarGiris - MiktarCikis;
+        /// <summary>
+        /// Ana birim miktar bakiyesi (giriş - çıkış)
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public double AnaBirimMiktarBakiye => AnaBirimMiktarGiris - AnaBirimMiktarCikis;
+        /// <summary>
         /// Birim fiyatı
         /// </summary>
         public double BirimFiyati { get; set; }

@@ -13,6 +13,11 @@ namespace SOLRETOR.ERP.Common.Entity.Data
         [Display(Name = "Fatura Satırı")]
         FaturaSatiri = 1,
         /// <summary>
+        /// İrsaliyeli fatura
+        /// </summary>
+        [Display(Name = "İrsaliyeli Fatura")]
+        IrsaliyeFatura = 2,
+        /// <summary>
         /// Stok fisi
         /// </summary>
         [Display(Name = "Stok Fişi")]

@@ -40,6 +40,10 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
             get { return Resources.GetString("Target"); }
         }
         
+        public override void Up()
+        {
+        }
+
         /// <summary>
         /// Runs in three phases: foreign keys, then indexes, then tables. SQL Server refuses to
         /// drop a table that another table's foreign key still references, so no DropTable can move

@@ -1,6 +1,6 @@
 using System;
 
-namespace SOLRETOR.ERP.Common.View
+namespace SOLRETOR.ERP.Common.View.Data
 {
     /// <summary>
     /// One stock movement statement row with no validation, so unset strings stay null.
@@ -23,5 +23,14 @@ namespace SOLRETOR.ERP.Common.View
         public string Birim { get; set; }
         public string Depo { get; set; }
         public string Isyeri { get; set; }
+        public string AnaBirim { get; set; }
+        public double MiktarGiris { get; set; }
+        public double MiktarCikis { get; set; }
+        public double MiktarBakiye { get; set; }
+        public double AnaBirimMiktarGiris { get; set; }
+        public double AnaBirimMiktarCikis { get; set; }
+        public double AnaBirimMiktarBakiye { get; set; }
+        public double BirimFiyati { get; set; }
+        public double Tutar { get; set; }
     }
 }

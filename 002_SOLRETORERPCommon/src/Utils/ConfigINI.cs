@@ -3,7 +3,7 @@ using System.IO;
 
 namespace SOLRETOR.ERP.Common.Utils
 {
-    static public class Veritabani
+    static public class ConfigINI
     {
         private const string KEY = "ENCRYPTION_KEY_PLACEHOLDER";
 
@@ -73,6 +73,15 @@ namespace SOLRETOR.ERP.Common.Utils
             cn.UserID = SqlKullanici;
             cn.Password = SqlSifre;
             return cn.ToString();
+        }
+
+        /// <summary>
+        /// The skin the program shows, kept in the same file under its own section.
+        /// </summary>
+        static public string SettingsTheme
+        {
+            get { return Core.INI.Read("AYARLAR", "TEMA", PATH); }
+            set { Core.INI.Write("AYARLAR", "TEMA", value, PATH); }
         }
 
         public static bool FileExists()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace SOLRETOR.ERP.Business.UnitOfWork
+namespace SOLRETOR.ERP.Repositories.Interface
 {
     public interface IRepository<T> where T : class
     {
@@ -9,6 +9,7 @@ namespace SOLRETOR.ERP.Business.UnitOfWork
         List<T> ToList(Func<T, bool> predicate);
         void Insert(T entity);
         void Update(T entity);
+        void Delete(params object[] keyValues);
         void Delete(T entity);
 
         /// <summary>
