@@ -30,7 +30,7 @@ namespace SOLRETOR.ERP.UI.WinForm.SistemYonetimi.Forms
 
         private void Init()
         {
-            cbSayfa.Properties.Items.AddRange(EnumList.Convert(typeof(Modul), false).ToList());
+            cbSayfa.Properties.Items.AddRange(EnumList.Convert(typeof(ModulMenu), false).ToList());
             cbSayfa.SelectedIndex = 0;
 
             switch (_formOpenMode)

@@ -40,8 +40,629 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
             get { return Resources.GetString("Target"); }
         }
         
+        /// <summary>
+        /// Creates this program's firm tables; Down drops the same tables, keys and indexes.
+        /// </summary>
         public override void Up()
         {
+            CreateTable(
+                "dbo.RD_01_BankaFisi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        IsyeriId = c.Int(nullable: false),
+                        OzelKodId = c.Int(),
+                        Aciklama = c.String(maxLength: 200),
+                        ToplamBorc = c.Double(nullable: false),
+                        ToplamAlacak = c.Double(nullable: false),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Isyeri", t => t.IsyeriId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKodId)
+                .Index(t => t.FisNumarasi, unique: true)
+                .Index(t => t.IsyeriId)
+                .Index(t => t.OzelKodId);
+            
+            CreateTable(
+                "dbo.RD_Isyeri",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_Depo",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        IsyeriId = c.Int(nullable: false),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Isyeri", t => t.IsyeriId, cascadeDelete: true)
+                .Index(t => new { t.Kod, t.IsyeriId }, unique: true, name: "IX_Kod");
+            
+            CreateTable(
+                "dbo.RD_OzelKod",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Int(nullable: false),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => new { t.Kod, t.Tur }, unique: true, name: "IX_Kod");
+            
+            CreateTable(
+                "dbo.RD_01_BankaHareketi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Modul = c.Int(nullable: false),
+                        ReferansId = c.Int(nullable: false),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        BankaHesabiId = c.Int(nullable: false),
+                        CariKartId = c.Int(),
+                        Borc = c.Double(nullable: false),
+                        Alacak = c.Double(nullable: false),
+                        Aciklama = c.String(maxLength: 200),
+                        IsyeriId = c.Int(nullable: false),
+                        KasaId = c.Int(),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_BankaHesabi", t => t.BankaHesabiId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_CariKart", t => t.CariKartId)
+                .ForeignKey("dbo.RD_Isyeri", t => t.IsyeriId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Kasa", t => t.KasaId)
+                .Index(t => t.BankaHesabiId)
+                .Index(t => t.CariKartId)
+                .Index(t => t.IsyeriId)
+                .Index(t => t.KasaId);
+            
+            CreateTable(
+                "dbo.RD_BankaHesabi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        BankaId = c.Int(nullable: false),
+                        Tur = c.Byte(nullable: false),
+                        TahsilHesabiId = c.Int(),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Banka", t => t.BankaId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_BankaHesabi", t => t.TahsilHesabiId)
+                .Index(t => new { t.Kod, t.BankaId, t.Tur }, unique: true, name: "IX_Kod")
+                .Index(t => t.TahsilHesabiId);
+            
+            CreateTable(
+                "dbo.RD_Banka",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_CariKart",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Adres = c.String(nullable: false, maxLength: 255),
+                        Il = c.String(nullable: false, maxLength: 25),
+                        Ilce = c.String(nullable: false, maxLength: 25),
+                        TCKimlikNumarasi = c.String(nullable: false, maxLength: 11),
+                        VergiKimlikNumarasi = c.String(nullable: false, maxLength: 10),
+                        VergiDairesi = c.String(nullable: false, maxLength: 50),
+                        VergiDairesiKodu = c.String(nullable: false, maxLength: 25),
+                        IlgiliAdSoyad = c.String(nullable: false, maxLength: 50),
+                        IlgiliTelefon = c.String(nullable: false, maxLength: 50),
+                        IlgiliEmail = c.String(nullable: false, maxLength: 50),
+                        KullanimDisi = c.Boolean(nullable: false),
+                        GrupKoduId = c.Int(),
+                        OzelKodId = c.Int(),
+                        OzelKod2Id = c.Int(),
+                        OzelKod3Id = c.Int(),
+                        OzelKod4Id = c.Int(),
+                        OzelKod5Id = c.Int(),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_GrupKodu", t => t.GrupKoduId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKodId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod2Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod3Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod4Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod5Id)
+                .Index(t => t.GrupKoduId)
+                .Index(t => t.OzelKodId)
+                .Index(t => t.OzelKod2Id)
+                .Index(t => t.OzelKod3Id)
+                .Index(t => t.OzelKod4Id)
+                .Index(t => t.OzelKod5Id)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_GrupKodu",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Int(nullable: false),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => new { t.Kod, t.Tur }, unique: true, name: "IX_Kod");
+            
+            CreateTable(
+                "dbo.RD_Kasa",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_Barkod",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        StokId = c.Int(nullable: false),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Stok", t => t.StokId, cascadeDelete: true)
+                .Index(t => t.StokId)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_Stok",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Int(nullable: false),
+                        BirimId = c.Int(),
+                        Birim2Id = c.Int(),
+                        Carpan2 = c.Double(),
+                        Birim3Id = c.Int(),
+                        Carpan3 = c.Double(),
+                        KDVAlis = c.Double(nullable: false),
+                        KDVSatis = c.Double(nullable: false),
+                        GrupKoduId = c.Int(),
+                        OzelKodId = c.Int(),
+                        OzelKod2Id = c.Int(),
+                        OzelKod3Id = c.Int(),
+                        OzelKod4Id = c.Int(),
+                        OzelKod5Id = c.Int(),
+                        TartiliBarkod = c.String(maxLength: 50),
+                        KullanimDisi = c.Boolean(nullable: false),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Birim", t => t.BirimId)
+                .ForeignKey("dbo.RD_Birim", t => t.Birim2Id)
+                .ForeignKey("dbo.RD_Birim", t => t.Birim3Id)
+                .ForeignKey("dbo.RD_GrupKodu", t => t.GrupKoduId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKodId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod2Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod3Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod4Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod5Id)
+                .Index(t => t.BirimId)
+                .Index(t => t.Birim2Id)
+                .Index(t => t.Birim3Id)
+                .Index(t => t.GrupKoduId)
+                .Index(t => t.OzelKodId)
+                .Index(t => t.OzelKod2Id)
+                .Index(t => t.OzelKod3Id)
+                .Index(t => t.OzelKod4Id)
+                .Index(t => t.OzelKod5Id)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_Birim",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_01_FaturaSatiri",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        FaturaId = c.Int(nullable: false),
+                        Tur = c.Byte(nullable: false),
+                        StokId = c.Int(nullable: false),
+                        Aciklama = c.String(maxLength: 255),
+                        Miktar = c.Double(nullable: false),
+                        BirimId = c.Int(nullable: false),
+                        BirimFiyati = c.Double(nullable: false),
+                        Tutar = c.Double(nullable: false),
+                        KDVMatrahi = c.Double(nullable: false),
+                        KDVYuzdesi = c.Double(nullable: false),
+                        KDVTutari = c.Double(nullable: false),
+                        NetTutar = c.Double(nullable: false),
+                        IndirimYuzdesi1 = c.Double(nullable: false),
+                        IndirimTutari1 = c.Double(nullable: false),
+                        IndirimYuzdesi2 = c.Double(nullable: false),
+                        IndirimTutari2 = c.Double(nullable: false),
+                        IndirimYuzdesi3 = c.Double(nullable: false),
+                        IndirimTutari3 = c.Double(nullable: false),
+                        IndirimYuzdesi4 = c.Double(nullable: false),
+                        IndirimTutari4 = c.Double(nullable: false),
+                        IndirimYuzdesi5 = c.Double(nullable: false),
+                        IndirimTutari5 = c.Double(nullable: false),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Birim", t => t.BirimId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_01_Fatura", t => t.FaturaId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Stok", t => t.StokId, cascadeDelete: true)
+                .Index(t => t.FaturaId)
+                .Index(t => t.StokId)
+                .Index(t => t.BirimId);
+            
+            CreateTable(
+                "dbo.RD_01_Fatura",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Byte(nullable: false),
+                        FaturaNumarasi = c.String(nullable: false, maxLength: 50),
+                        BelgeNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        CariKartId = c.Int(),
+                        DepoId = c.Int(nullable: false),
+                        KDVDahil = c.Boolean(nullable: false),
+                        Durum = c.Byte(nullable: false),
+                        SevkTarihi = c.DateTime(),
+                        KasaId = c.Int(),
+                        GenelIndirimYuzdesi1 = c.Double(nullable: false),
+                        GenelIndirimTutari1 = c.Double(nullable: false),
+                        GenelIndirimYuzdesi2 = c.Double(nullable: false),
+                        GenelIndirimTutari2 = c.Double(nullable: false),
+                        GenelIndirimYuzdesi3 = c.Double(nullable: false),
+                        GenelIndirimTutari3 = c.Double(nullable: false),
+                        GenelIndirimYuzdesi4 = c.Double(nullable: false),
+                        GenelIndirimTutari4 = c.Double(nullable: false),
+                        GenelIndirimYuzdesi5 = c.Double(nullable: false),
+                        GenelIndirimTutari5 = c.Double(nullable: false),
+                        ToplamTutar = c.Double(nullable: false),
+                        ToplamKDV = c.Double(nullable: false),
+                        ToplamIndirim = c.Double(nullable: false),
+                        NetTutar = c.Double(nullable: false),
+                        Aciklama = c.String(maxLength: 255),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_CariKart", t => t.CariKartId)
+                .ForeignKey("dbo.RD_Depo", t => t.DepoId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Kasa", t => t.KasaId)
+                .Index(t => t.FaturaNumarasi, unique: true)
+                .Index(t => t.CariKartId)
+                .Index(t => t.DepoId)
+                .Index(t => t.KasaId);
+            
+            CreateTable(
+                "dbo.RD_StokFiyatKarti",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        StokId = c.Int(nullable: false),
+                        Tur = c.Byte(nullable: false),
+                        KDVDahil = c.Boolean(nullable: false),
+                        Fiyat = c.Double(nullable: false),
+                        CariKartId = c.Int(),
+                        GrupKoduId = c.Int(),
+                        OzelKodId = c.Int(),
+                        OzelKod2Id = c.Int(),
+                        OzelKod3Id = c.Int(),
+                        OzelKod4Id = c.Int(),
+                        OzelKod5Id = c.Int(),
+                        Kod = c.String(nullable: false, maxLength: 50),
+                        Aciklama = c.String(nullable: false, maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_CariKart", t => t.CariKartId)
+                .ForeignKey("dbo.RD_GrupKodu", t => t.GrupKoduId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKodId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod2Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod3Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod4Id)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKod5Id)
+                .ForeignKey("dbo.RD_Stok", t => t.StokId, cascadeDelete: true)
+                .Index(t => t.StokId)
+                .Index(t => t.CariKartId)
+                .Index(t => t.GrupKoduId)
+                .Index(t => t.OzelKodId)
+                .Index(t => t.OzelKod2Id)
+                .Index(t => t.OzelKod3Id)
+                .Index(t => t.OzelKod4Id)
+                .Index(t => t.OzelKod5Id)
+                .Index(t => t.Kod, unique: true);
+            
+            CreateTable(
+                "dbo.RD_01_CariHesapFisi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        Aciklama = c.String(maxLength: 200),
+                        IsyeriId = c.Int(nullable: false),
+                        KasaId = c.Int(),
+                        OzelKodId = c.Int(),
+                        YetkiKoduId = c.Int(),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Isyeri", t => t.IsyeriId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Kasa", t => t.KasaId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.OzelKodId)
+                .ForeignKey("dbo.RD_OzelKod", t => t.YetkiKoduId)
+                .Index(t => t.FisNumarasi, unique: true)
+                .Index(t => t.IsyeriId)
+                .Index(t => t.KasaId)
+                .Index(t => t.OzelKodId)
+                .Index(t => t.YetkiKoduId);
+            
+            CreateTable(
+                "dbo.RD_01_CariHesapHareketi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Modul = c.Byte(nullable: false),
+                        ReferansId = c.Int(nullable: false),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        CariKartId = c.Int(nullable: false),
+                        Borc = c.Double(nullable: false),
+                        Alacak = c.Double(nullable: false),
+                        Aciklama = c.String(maxLength: 200),
+                        IsyeriId = c.Int(nullable: false),
+                        KasaId = c.Int(),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_CariKart", t => t.CariKartId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Isyeri", t => t.IsyeriId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Kasa", t => t.KasaId)
+                .Index(t => t.CariKartId)
+                .Index(t => t.IsyeriId)
+                .Index(t => t.KasaId);
+            
+            CreateTable(
+                "dbo.RD_01_KasaFisi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        IsyeriId = c.Int(nullable: false),
+                        Aciklama = c.String(maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Isyeri", t => t.IsyeriId, cascadeDelete: true)
+                .Index(t => t.IsyeriId);
+            
+            CreateTable(
+                "dbo.RD_01_KasaHareketi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Modul = c.Byte(nullable: false),
+                        ReferansId = c.Int(nullable: false),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        Borc = c.Double(nullable: false),
+                        Alacak = c.Double(nullable: false),
+                        IsyeriId = c.Int(nullable: false),
+                        KasaId = c.Int(nullable: false),
+                        Aciklama = c.String(maxLength: 200),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Isyeri", t => t.IsyeriId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Kasa", t => t.KasaId, cascadeDelete: true)
+                .Index(t => t.IsyeriId)
+                .Index(t => t.KasaId);
+            
+            CreateTable(
+                "dbo.RD_01_NumaraSablonu",
+                c => new
+                    {
+                        Tur = c.Int(nullable: false),
+                        Numara = c.String(nullable: false, maxLength: 50),
+                        Id = c.Int(nullable: false),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Tur);
+            
+            CreateTable(
+                "dbo.RD_01_StokFisi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        CariKartId = c.Int(),
+                        Aciklama = c.String(maxLength: 255),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_CariKart", t => t.CariKartId)
+                .Index(t => t.CariKartId);
+            
+            CreateTable(
+                "dbo.RD_01_StokHareketi",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Modul = c.Byte(nullable: false),
+                        ReferansId = c.Int(nullable: false),
+                        Tur = c.Byte(nullable: false),
+                        FisNumarasi = c.String(nullable: false, maxLength: 50),
+                        Tarih = c.DateTime(nullable: false),
+                        StokId = c.Int(nullable: false),
+                        CariKartId = c.Int(),
+                        BirimId = c.Int(nullable: false),
+                        MiktarGiris = c.Double(nullable: false),
+                        MiktarCikis = c.Double(nullable: false),
+                        AnaBirimMiktarGiris = c.Double(nullable: false),
+                        AnaBirimMiktarCikis = c.Double(nullable: false),
+                        BirimFiyati = c.Double(nullable: false),
+                        Tutar = c.Double(nullable: false),
+                        DepoId = c.Int(nullable: false),
+                        Aktif = c.Boolean(nullable: false),
+                        EklenmeTarihi = c.DateTime(nullable: false),
+                        EkleyenKullaniciId = c.Int(nullable: false),
+                        DegistirilmeTarihi = c.DateTime(),
+                        DegistirenKullaniciId = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.RD_Birim", t => t.BirimId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_CariKart", t => t.CariKartId)
+                .ForeignKey("dbo.RD_Depo", t => t.DepoId, cascadeDelete: true)
+                .ForeignKey("dbo.RD_Stok", t => t.StokId, cascadeDelete: true)
+                .Index(t => t.StokId)
+                .Index(t => t.CariKartId)
+                .Index(t => t.BirimId)
+                .Index(t => t.DepoId);
+            
         }
 
         /// <summary>

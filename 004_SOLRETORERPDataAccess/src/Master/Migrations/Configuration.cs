@@ -1,6 +1,8 @@
 #region
 
 using System.Data.Entity.Migrations;
+using System.Linq;
+using SOLRETOR.ERP.Common.Entity.Master;
 
 #endregion
 
@@ -15,6 +17,15 @@ namespace SOLRETOR.ERP.DataAccess.Master.Migrations {
             MigrationsDirectory = @"Master\Migrations";
         }
 
-        protected override void Seed(MasterDbContext context) { }
+        /// <summary>
+        /// A new management database gets firm 1 with its first period; EF saves after Seed.
+        /// </summary>
+        protected override void Seed(MasterDbContext context) {
+            if (!context.Firmalar.Any()) {
+                var firma = new Firma { Numara = 1, Aciklama = "Firma 1", Aktif = true };
+                firma.Donemler.Add(new Donem { Numara = 1 });
+                context.Firmalar.Add(firma);
+            }
+        }
     }
 }
