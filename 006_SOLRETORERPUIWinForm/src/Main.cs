@@ -37,7 +37,7 @@ namespace SOLRETOR.ERP.UI.WinForm
         {
             Lisans lisans = Login.LISANS;
 
-            string sonuc = lisans.ProgramBilgileri(Lisans.PrgBilgi.Modller);
+            string sonuc = lisans.ProgramBilgileri(Lisans.PrgBilgi.LisansModul);
 
             var list = new System.Collections.Generic.List<ModulMenu>();
 
@@ -57,7 +57,7 @@ namespace SOLRETOR.ERP.UI.WinForm
             navBarGroupStokIslemleri.Visible = list.Any(x => x == ModulMenu.StokIslemleri);
             navBarGroupKasaIslemleri.Visible = list.Any(x => x == ModulMenu.KasaIslemleri);
             navBarGroupBankaIslemleri.Visible = list.Any(x => x == ModulMenu.BankaIslemleri);
-            navBarGroupCekveSenetIslemleri.Visible = list.Any(x => x == ModulMenu.CekveSenetIslemleri);
+            navBarGroupCekveSenetIslemleri.Visible = list.Any(x => x == ModulMenu.CekveSenetHareketleri);
 
             // The user's default page opens only when its module is licensed.
             if (list.Any(x => x == _defaultSayfa))
@@ -80,7 +80,7 @@ namespace SOLRETOR.ERP.UI.WinForm
                     case ModulMenu.BankaIslemleri:
                         OpenModule<FormBankaFisleriHareketler>();
                         break;
-                    case ModulMenu.CekveSenetIslemleri:
+                    case ModulMenu.CekveSenetHareketleri:
                         break;
                     default:
                         break;

@@ -311,14 +311,6 @@ namespace SOLRETOR.ERP.Repositories.Data
                         }
                     }
 
-                    // Silinecek fatura satırları siliniyor.
-                    foreach (var fs in silinecek)
-                    {
-                        // Only staged. The line rows are deleted together with their movements at
-                        // the final save.
-                        Context.Set<FaturaSatiri>().Remove(fs);
-                    }
-
                     // A pending invoice must have no stock effect. Every movement of every saved
                     // line is removed, including movements of lines approved earlier.
                     if (fatura.Durum == FaturaDurumu.SevkEdilmedi)
@@ -343,6 +335,14 @@ namespace SOLRETOR.ERP.Repositories.Data
                     {
                         // Any state other than pending or approved aborts the whole update.
                         throw new NotImplementedException(string.Format("{0} tanımlanmadığından stok hareketleri işlenemiyor.", fatura.Durum.ToDisplayString()));
+                    }
+
+                    // Silinecek fatura satırları siliniyor.
+                    foreach (var fs in silinecek)
+                    {
+                        // Only staged. The line rows are deleted together with their movements at
+                        // the final save.
+                        Context.Set<FaturaSatiri>().Remove(fs);
                     }
                     #endregion
 

@@ -87,7 +87,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
 
         private void btnSatinalmaFaturasiEkle_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var form = new FormFatura(FormOpenMode.Insert, FaturaTuru.SatinalmaFaturasi);
+            var form = new FormFatura(FormOpenMode.Insert, FaturaTuru.AlisFaturasi);
             DialogResult result = form.ShowDialog();
             if (result == DialogResult.OK)
             {
@@ -132,7 +132,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
                 var faturaSatirlari = Data.UnitOfWork.GetFaturaSatirlariRepository().ToList(x => x.FaturaId == fatura.Id);
                 foreach (var satir in faturaSatirlari)
                 {
-                    var stokHareketleri = Data.UnitOfWork.GetStokHareketleriRepository().ToList(x => x.Modul == StokHareketiModul.FaturaModulu && x.ReferansId == satir.Id);
+                    var stokHareketleri = Data.UnitOfWork.GetStokHareketleriRepository().ToList(x => x.Modul == StokHareketiModul.FaturaSatiri && x.ReferansId == satir.Id);
                     foreach (var stokHareketi in stokHareketleri)
                     {
                         Data.UnitOfWork.GetStokHareketleriRepository().Delete(stokHareketi);
@@ -140,10 +140,10 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
                 }
 
                 // Account and cash movements point at the invoice id directly.
-                var cariHesapFisSatirlari = Data.UnitOfWork.GetCariHesapFisSatirlariRepository().ToList(x => x.Modul == CariHesapHareketiModul.FaturaModulu && x.ReferansId == fatura.Id);
-                cariHesapFisSatirlari.ForEach(x => Data.UnitOfWork.GetCariHesapFisSatirlariRepository().Delete(x));
+                var cariHesapFisSatirlari = Data.UnitOfWork.GetCariHesapHareketleriRepository().ToList(x => x.Modul == CariHesapHareketiModul.Fatura && x.ReferansId == fatura.Id);
+                cariHesapFisSatirlari.ForEach(x => Data.UnitOfWork.GetCariHesapHareketleriRepository().Delete(x));
 
-                var kasaHareketleri = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.FaturaModulu && x.ReferansId == fatura.Id);
+                var kasaHareketleri = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.Fatura && x.ReferansId == fatura.Id);
                 kasaHareketleri.ForEach(x => Data.UnitOfWork.GetKasaHareketleriRepository().Delete(x));
 
                 var kaydet = Data.UnitOfWork.SaveChanges();

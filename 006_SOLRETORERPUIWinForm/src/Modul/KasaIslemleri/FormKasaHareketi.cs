@@ -4,7 +4,6 @@ using SOLRETOR.ERP.Common.Extensions;
 using SOLRETOR.ERP.Common.Utils;
 using SOLRETOR.ERP.Repositories.Interface;
 using SOLRETOR.ERP.Repositories.Interface.Data;
-using SOLRETOR.ERP.Services.Data;
 using SOLRETOR.ERP.UI.WinForm.Assets;
 using System;
 using System.Collections.Generic;
@@ -113,14 +112,14 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             btnOk.Visible = !readOnly;
 
             switch (_fis.Tur) {
-                case KasaFisiTuru.NakitYatir:
-                case KasaFisiTuru.NakitCek:
+                case KasaFisiTuru.BankayaYatirilan:
+                case KasaFisiTuru.BankadanCekilen:
                     // Update and View modes both require a voucher id, so _id.Value is set here.
-                    var bankaFisSatiri = Data.UnitOfWork.GetBankaFisSatirlariRepository().First(x => x.Modul == BankaHareketiModul.Kasa && x.ReferansId == _id.Value);
+                    var bankaFisSatiri = Data.UnitOfWork.GetBankaHareketleriRepository().First(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _id.Value);
                     beBankaHesabi.EditValue = bankaFisSatiri.BankaHesabi;
                     break;
 
-                case KasaFisiTuru.KasaTransferi:
+                case KasaFisiTuru.KasadanKasayaTransfer:
                     // The target register's line is taken to be the second cash line of the
                     // voucher. The source register's line comes first.
                     var hedefHareketi = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.KasaFisi && x.ReferansId == _fis.Id).ElementAt(1);
@@ -187,7 +186,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             // The bank line is built for every type but is passed on only for deposit and
             // withdrawal.
             BankaHareketi bankaFisSatiri = new BankaHareketi() {
-                Modul = BankaHareketiModul.Kasa,
+                Modul = BankaHareketiModul.KasaFisi,
                 Tur = (Byte)_fis.Tur,
                 FisNumarasi = _fis.FisNumarasi,
                 Tarih = _fis.Tarih,
@@ -201,7 +200,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
             // For a deposit, the register gets the amount as Borc and the bank account gets it as
             // Alacak.
-            if (_fis.Tur == KasaFisiTuru.NakitYatir) {
+            if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
                 fze.Borc = Convert.ToDouble(seTutar.EditValue);
                 fze.Alacak = 0;
 
@@ -210,7 +209,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
                 durum = _kasaFisleriRepository.AddWithTransaction(_fis, fze, bankaFisSatiri);
             }
-            else if (_fis.Tur == KasaFisiTuru.NakitCek) {
+            else if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
                 fze.Borc = 0;
                 fze.Alacak = Convert.ToDouble(seTutar.EditValue);
 
@@ -219,7 +218,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
                 durum = _kasaFisleriRepository.AddWithTransaction(_fis, fze, bankaFisSatiri);
             }
-            else if (_fis.Tur == KasaFisiTuru.KasaTransferi) {
+            else if (_fis.Tur == KasaFisiTuru.KasadanKasayaTransfer) {
                 fze.Borc = 0;
                 fze.Alacak = Convert.ToDouble(seTutar.EditValue);
 
@@ -257,23 +256,23 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
             // There is no bank line for a transfer, so this is null in that case. It is used only
             // in the deposit and withdrawal branches.
-            var bankaFisSatiri = Data.UnitOfWork.GetBankaFisSatirlariRepository().FirstOrDefault(x => x.Modul == BankaHareketiModul.Kasa && x.ReferansId == _fis.Id);
+            var bankaFisSatiri = Data.UnitOfWork.GetBankaHareketleriRepository().FirstOrDefault(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _fis.Id);
 
-            if (_fis.Tur == KasaFisiTuru.NakitYatir) {
+            if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
                 fze.Borc = Convert.ToDouble(seTutar.EditValue);
                 fze.Alacak = 0;
 
                 bankaFisSatiri.Borc = 0;
                 bankaFisSatiri.Alacak = Convert.ToDouble(seTutar.EditValue);
             }
-            else if (_fis.Tur == KasaFisiTuru.NakitCek) {
+            else if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
                 fze.Borc = 0;
                 fze.Alacak = Convert.ToDouble(seTutar.EditValue);
 
                 bankaFisSatiri.Borc = Convert.ToDouble(seTutar.EditValue);
                 bankaFisSatiri.Alacak = 0;
             }
-            else if (_fis.Tur == KasaFisiTuru.KasaTransferi) {
+            else if (_fis.Tur == KasaFisiTuru.KasadanKasayaTransfer) {
                 var fz = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.KasaFisi && x.ReferansId == _fis.Id).ElementAt(1);
 
                 fze.Borc = 0;
@@ -301,15 +300,15 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             this.Text = _formOpenMode.ToDisplayString() + " - " + tur.ToDisplayString();
 
             switch (tur) {
-                case KasaFisiTuru.NakitYatir:
-                case KasaFisiTuru.NakitCek:
+                case KasaFisiTuru.BankayaYatirilan:
+                case KasaFisiTuru.BankadanCekilen:
                     lblKasaHedef.Visible = false;
                     cbKasaHedef.Visible = false;
                     lblBankaHesabi.Visible = true;
                     beBankaHesabi.Visible = true;
                     break;
 
-                case KasaFisiTuru.KasaTransferi:
+                case KasaFisiTuru.KasadanKasayaTransfer:
                     lblKasaHedef.Visible = true;
                     cbKasaHedef.Visible = true;
                     lblBankaHesabi.Visible = false;
@@ -319,6 +318,13 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
                 default:
                     throw new NotImplementedException();
             }
+        }
+
+        private void beBankaHesabi_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
+            var frm = new Tanimlar.FormBankalar(FormOpenMode.Select);
+            // Cancelling the picker keeps the current account.
+            if (frm.ShowDialog() == DialogResult.OK)
+                beBankaHesabi.EditValue = frm.SelectedRow;
         }
     }
 }

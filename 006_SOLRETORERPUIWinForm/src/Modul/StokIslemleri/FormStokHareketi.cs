@@ -56,7 +56,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
         private void Init()
         {
-            teFisNumarasi.Text = Data.UnitOfWork.GetNumaraSablonlariRepository().GetNumara(SOLRETOR.ERP.Common.Utils.Modul.StokFisi);
+            teFisNumarasi.Text = Data.UnitOfWork.GetNumaraSablonlariRepository().GetNumara(SOLRETOR.ERP.Common.Utils.Modul.StokIslemleri);
             deTarih.EditValue = DateTime.Now;
 
             var isyerleri = Data.UnitOfWork.GetIsyerleriRepository().ToList();
@@ -97,7 +97,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
             teFisNumarasi.ReadOnly = readOnly;
             deTarih.EditValue = _fis.Tarih;
             // An opening slip keeps its date locked even when editable.
-            deTarih.ReadOnly = _fis.Tur == StokFisiTuru.Acilis | readOnly;
+            deTarih.ReadOnly = _fis.Tur == StokFisiTuru.DevirFisi | readOnly;
             teAciklama.Text = _fis.Aciklama;
             teAciklama.ReadOnly = readOnly;
 
@@ -116,7 +116,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
             btnOk.Visible = !readOnly;
 
             // Transfer
-            if (_fis.Tur == StokFisiTuru.Transfer)
+            if (_fis.Tur == StokFisiTuru.VirmanFisi)
             {
                 cbTur.ReadOnly = true;
 
@@ -189,7 +189,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
             }
 
             // Transfer
-            if (_fis.Tur == StokFisiTuru.Transfer)
+            if (_fis.Tur == StokFisiTuru.VirmanFisi)
             {
                 var hedefDepo = (Depo)cbDepoHedef.SelectedItem;
 
@@ -344,7 +344,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
             this.Text = $"{_formOpenMode.ToDisplayString()} - {stokFisiTuru.ToDisplayString()}";
             switch (stokFisiTuru)
             {
-                case StokFisiTuru.Acilis:
+                case StokFisiTuru.DevirFisi:
                     // Opening slips are always dated January 1 of the current year, e.g. 01.01 of
                     // this year at 00:00.
                     deTarih.EditValue = new DateTime(DateTime.Now.Year, 1, 1);
@@ -352,19 +352,19 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
                     SetVisible(true, false, false);
                     break;
-                case StokFisiTuru.Sarf:
+                case StokFisiTuru.SayimEksigiFisi:
                     // Today's date is restored only when leaving the locked opening date;
                     // otherwise a date the user picked is kept.
                     if (deTarih.ReadOnly) { deTarih.EditValue = DateTime.Now; deTarih.ReadOnly = false; }
 
                     SetVisible(false, true, false);
                     break;
-                case StokFisiTuru.Giris:
+                case StokFisiTuru.SayimFazlasiFisi:
                     if (deTarih.ReadOnly) { deTarih.EditValue = DateTime.Now; deTarih.ReadOnly = false; }
 
                     SetVisible(true, false, false);
                     break;
-                case StokFisiTuru.Transfer:
+                case StokFisiTuru.VirmanFisi:
                     if (deTarih.ReadOnly) { deTarih.EditValue = DateTime.Now; deTarih.ReadOnly = false; }
 
                     SetVisible(true, true, true);

@@ -267,7 +267,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
             this.clmIlgiliAdSoyad.AppearanceHeader.Options.UseTextOptions = true;
             this.clmIlgiliAdSoyad.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.clmIlgiliAdSoyad.Caption = "İlgili";
-            this.clmIlgiliAdSoyad.FieldName = "IlgiliAdSoyad";
+            this.clmIlgiliAdSoyad.FieldName = "Ilgili";
             this.clmIlgiliAdSoyad.Name = "clmIlgiliAdSoyad";
             this.clmIlgiliAdSoyad.Visible = true;
             this.clmIlgiliAdSoyad.VisibleIndex = 3;
@@ -277,7 +277,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
             this.clmIlgiliEmail.AppearanceHeader.Options.UseTextOptions = true;
             this.clmIlgiliEmail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.clmIlgiliEmail.Caption = "Email";
-            this.clmIlgiliEmail.FieldName = "IlgiliEmail";
+            this.clmIlgiliEmail.FieldName = "Email";
             this.clmIlgiliEmail.Name = "clmIlgiliEmail";
             this.clmIlgiliEmail.Visible = true;
             this.clmIlgiliEmail.VisibleIndex = 4;
@@ -287,7 +287,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
             this.clmIlgiliTelefon.AppearanceHeader.Options.UseTextOptions = true;
             this.clmIlgiliTelefon.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.clmIlgiliTelefon.Caption = "Telefon";
-            this.clmIlgiliTelefon.FieldName = "IlgiliTelefon";
+            this.clmIlgiliTelefon.FieldName = "TelefonNumarasi";
             this.clmIlgiliTelefon.Name = "clmIlgiliTelefon";
             this.clmIlgiliTelefon.Visible = true;
             this.clmIlgiliTelefon.VisibleIndex = 5;

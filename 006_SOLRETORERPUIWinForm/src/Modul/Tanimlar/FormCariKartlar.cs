@@ -87,7 +87,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         /// </summary>
         private void LoadData()
         {
-            var result = Data.UnitOfWork.GetCariKartlarRepository().GetViewToList();
+            var result = Data.UnitOfWork.GetCariKartlarRepository().GetViewToList(true);
             gridControl1.DataSource = result;
         }
 
@@ -244,7 +244,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
             CariKartView cariKart = (CariKartView)gridView1.GetRow(selectedIndexs[0]);
 
             var cari = Data.UnitOfWork.GetCariKartlarRepository().FirstOrDefault(cariKart.Id);
-            var esnafFisiForm = new FormCariHesapEsnafFisi(cari);
+            var esnafFisiForm = new CariHesapFisleri.Basit.FormCariHesapFisiBasit(FormOpenMode.Insert, cari);
             // The receipt form is shown without blocking, so this list is not reloaded when it
             // closes.
             esnafFisiForm.Show();
@@ -256,7 +256,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
             // These reports cover all cards and do not depend on the grid selection.
             var rapor = Data.UnitOfWork.GetCariKartlarRepository().BorcluCariler();
 
-            var showForm = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.Diger, rapor);
+            var showForm = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.CariKartBorcAlacak, rapor);
             showForm.ShowDialog();
         }
 
@@ -264,7 +264,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         {
             var rapor = Data.UnitOfWork.GetCariKartlarRepository().AlacakliCariler();
 
-            var showForm = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.Diger, rapor);
+            var showForm = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.CariKartBorcAlacak, rapor);
             showForm.ShowDialog();
         }
 
@@ -272,7 +272,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         {
             var rapor = Data.UnitOfWork.GetCariKartlarRepository().BorcAlacakDurumu();
 
-            var showForm = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.Stok, rapor);
+            var showForm = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.CariKartBorcAlacakDurumu, rapor);
             showForm.ShowDialog();
         }
 

@@ -12,6 +12,7 @@ using SOLRETOR.ERP.Repositories.Interface.Data;
 
 namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
 {
+    using Modul = SOLRETOR.ERP.Common.Utils.Modul;
     public partial class FormStok : XtraForm
     {
         private FormOpenMode _formOpenMode;
@@ -137,7 +138,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
                 if (!KontrolEt())
                     return;
 
-                _stok.Tur = StokTuru.Stok;
+                _stok.Tur = StokTuru.Malzeme;
                 _stok.Kod = teKod.Text;
                 _stok.Aciklama = teAciklama.Text;
                 // The values are parsed with the current culture. A value that does not parse
@@ -209,7 +210,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
                 if (!KontrolEt())
                     return;
 
-                _stok.Tur = StokTuru.Stok;
+                _stok.Tur = StokTuru.Malzeme;
                 _stok.Kod = teKod.Text;
                 _stok.Aciklama = teAciklama.Text;
                 _stok.KDVAlis = Double.Parse(teKDVAlis.EditValue.ToString());

@@ -76,8 +76,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             // Update mode needs a cariFisId of an existing voucher; both .Value and First throw
             // otherwise.
             _cariHesapFisi = Data.UnitOfWork.GetCariHesapFisleriRepository().First(x => x.Id == _cariFisId.Value);
-            var satirlar = Data.UnitOfWork.GetCariHesapFisSatirlariRepository().ToList(
-                x => x.Modul == CariHesapHareketiModul.CariHesapFisiBasit &&
+            var satirlar = Data.UnitOfWork.GetCariHesapHareketleriRepository().ToList(
+                x => x.Modul == CariHesapHareketiModul.CariHesapFisi &&
                      x.ReferansId == _cariHesapFisi.Id);
 
             // Only vouchers with exactly one line can be edited here; any other count closes the
@@ -113,7 +113,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
 
         private void btnOK_Insert_Click(object sender, EventArgs e)
         {
-            var turu        = cbTur.SelectedIndex == 0 ? CariHesapFisTuru.BorcDekontu : CariHesapFisTuru.Tahsilat;
+            var turu        = cbTur.SelectedIndex == 0 ? CariHesapFisTuru.BorcDekontu : CariHesapFisTuru.NakitTahsilat;
             var isyeri = cbIsyeri.SelectedItem as Isyeri;
             // Debit notes never carry a cash box, whatever cbKasa shows.
             var kasa     = cbTur.SelectedIndex == 0 ? null : cbKasa.SelectedItem as Kasa;
@@ -121,7 +121,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             var fis = new CariHesapFisi
             {
                 Tur             = turu,
-                FisNumarasi     = Data.UnitOfWork.GetNumaraSablonlariRepository().GetNumara(SOLRETOR.ERP.Common.Utils.Modul.CariHesapFisiBasit),
+                FisNumarasi     = Data.UnitOfWork.GetNumaraSablonlariRepository().GetNumara(SOLRETOR.ERP.Common.Utils.Modul.CariHesapFisleri),
                 Tarih           = (DateTime) deTarih.EditValue,
                 Isyeri        = isyeri,
                 Kasa            = kasa
@@ -139,7 +139,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             // Exactly one side carries the amount: a 250 debit note gives Borc 250 and Alacak 0, a
             // 250 collection gives Borc 0 and Alacak 250.
             var borcAlacak = turu == CariHesapFisTuru.BorcDekontu ? (double)seTutar.Value : 0;
-            var alacakBorc = turu == CariHesapFisTuru.Tahsilat    ? (double)seTutar.Value : 0;
+            var alacakBorc = turu == CariHesapFisTuru.NakitTahsilat    ? (double)seTutar.Value : 0;
 
             var fz = new CariHesapHareketi
             {
@@ -172,7 +172,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
 
         private void btnOK_Update_Click(object sender, EventArgs e)
         {
-            var turu = cbTur.SelectedIndex == 0 ? CariHesapFisTuru.BorcDekontu : CariHesapFisTuru.Tahsilat;
+            var turu = cbTur.SelectedIndex == 0 ? CariHesapFisTuru.BorcDekontu : CariHesapFisTuru.NakitTahsilat;
 
             var isyeri = cbIsyeri.SelectedItem as Isyeri;
             var kasa     = cbTur.SelectedIndex == 0 ? null : cbKasa.SelectedItem as Kasa;
@@ -185,9 +185,9 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             _cariHesapFisi.Kasa = kasa;
 
             var borcAlacak  = turu == CariHesapFisTuru.BorcDekontu ? (double) seTutar.Value : 0;
-            var alacakBorc  = turu == CariHesapFisTuru.Tahsilat    ? (double) seTutar.Value : 0;
+            var alacakBorc  = turu == CariHesapFisTuru.NakitTahsilat    ? (double) seTutar.Value : 0;
             // The single line checked on load is fetched again and updated in place.
-            var fz          = Data.UnitOfWork.GetCariHesapFisSatirlariRepository().First(x => x.Modul == CariHesapHareketiModul.CariHesapFisiBasit 
+            var fz          = Data.UnitOfWork.GetCariHesapHareketleriRepository().First(x => x.Modul == CariHesapHareketiModul.CariHesapFisi 
                                                                                            && x.ReferansId == _cariHesapFisi.Id);
 
             // The customer may have been changed with the beCariKart button.
@@ -197,7 +197,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             fz.Aciklama = teAciklama.Text;
 
             var kh = Data.UnitOfWork.GetKasaHareketleriRepository().
-                FirstOrDefault(x => x.Modul == KasaHareketiModul.CariHesapFisiBasit && x.ReferansId == _cariHesapFisi.Id);
+                FirstOrDefault(x => x.Modul == KasaHareketiModul.CariHesapFisi && x.ReferansId == _cariHesapFisi.Id);
 
             if (kh != null)
             {
@@ -222,11 +222,11 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             {
                 // With no cash entry yet, one is created only when the voucher is now a
                 // collection, linked by module and voucher Id.
-                if (_cariHesapFisi.Tur == CariHesapFisTuru.Tahsilat)
+                if (_cariHesapFisi.Tur == CariHesapFisTuru.NakitTahsilat)
                 {
                     kh = new KasaHareketi
                     {
-                        Modul = KasaHareketiModul.CariHesapFisiBasit,
+                        Modul = KasaHareketiModul.CariHesapFisi,
                         ReferansId = _cariHesapFisi.Id,
                         Tur = ((byte)_cariHesapFisi.Tur),
                         FisNumarasi = _cariHesapFisi.FisNumarasi,

@@ -1,0 +1,36 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using SOLRETOR.ERP.Common.Entity;
+using SOLRETOR.ERP.Common.Utils;
+using System;
+using System.Linq;
+
+namespace SOLRETOR.ERP.UI.WinForm.Assets
+{
+    public static class Utils
+    {
+        /// <summary>
+        /// The row that was double-clicked, or null when the click was not on a row.
+        /// </summary>
+        public static T GridViewDoubleClickRow<T>(GridView gridView, EventArgs e) where T : class
+        {
+            return gridView.GetRow(gridView.FocusedRowHandle) as T;
+        }
+
+        /// <summary>
+        /// Selects the combo box's record whose Id is id; none when id is null.
+        /// </summary>
+        public static void SelectComboBox<T>(this ComboBoxEdit comboBox, int? id) where T : BaseEntity
+        {
+            comboBox.SelectedItem = comboBox.Properties.Items.OfType<T>().FirstOrDefault(x => x.Id == id);
+        }
+
+        /// <summary>
+        /// Selects the combo box item whose enum value is value.
+        /// </summary>
+        public static void SelectComboBoxEnumListItem<T>(this ComboBoxEdit comboBox, int value) where T : EnumListItem
+        {
+            comboBox.SelectedItem = comboBox.Properties.Items.OfType<T>().FirstOrDefault(x => x.Value == value);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// SKELETON (lead): replaced by the real form.
+using DevExpress.XtraEditors;
+using SOLRETOR.ERP.Common.Entity.Data;
+using SOLRETOR.ERP.Common.Utils;
+
+namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
+{
+    public partial class FormIsyerleri : XtraForm
+    {
+        public FormIsyerleri(FormOpenMode formOpenMode) { }
+        
+    }
+}
