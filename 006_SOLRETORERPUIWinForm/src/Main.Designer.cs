@@ -494,6 +494,7 @@ namespace SOLRETOR.ERP.UI.WinForm
             this.btnTema.Id = 1;
             this.btnTema.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("btnTema.LargeGlyph")));
             this.btnTema.Name = "btnTema";
+            this.btnTema.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnTema_ItemClick);
             // 
             // btnVeritabaniYenile
             // 

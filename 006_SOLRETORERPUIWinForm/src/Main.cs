@@ -237,6 +237,11 @@ namespace SOLRETOR.ERP.UI.WinForm
             }
         }
 
+        private void btnTema_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new FormTheme().ShowDialog();
+        }
+
         private void btnVeritabaniYenile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Data is refreshed first so each reloaded screen reads the new state.
