@@ -13,10 +13,8 @@ namespace VelveRen
 	/// </summary>
 	public static class Module1
 	{
-		/// <summary>Lisans sunucusu adresi verilmediğinde kullanılan adres: bu makinede kullanılmayan bir port.</summary>
-		public const string VarsayilanUrl = "http://127.0.0.1:9/LisansWcf.svc";
-
-		public static LisansServis servis = new LisansServis { Url = VarsayilanUrl };
+		/// <summary>Adresini LisansStart, programın verdiği LisansUrl ayarlarından kurar.</summary>
+		public static LisansServis servis = new LisansServis();
 
 		/// <summary>Kayıt formu sunucu onayıyla kaydettiğinde 1.</summary>
 		public static int programkayityapildimi;
