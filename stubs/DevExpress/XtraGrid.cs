@@ -152,6 +152,20 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -240,6 +254,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CellValueChangedEventHandler CellValueChanged;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler DoubleClick;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         public override GridControl GridControl
         {
@@ -527,6 +542,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 item.RaiseButton(this, item.Buttons.FirstOrDefault() ?? new XtraEditors.Controls.EditorButton());
             };
             grid.DataError += (s, e) => e.ThrowException = false;
+            var focused = InvalidRowHandle;
+            grid.CurrentCellChanged += (s, e) =>
+            {
+                var previous = focused;
+                focused = FocusedRowHandle;
+                if (focused != previous) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focused));
+            };
         }
 
         /// <summary>

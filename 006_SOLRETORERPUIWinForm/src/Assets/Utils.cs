@@ -18,10 +18,11 @@ namespace SOLRETOR.ERP.UI.WinForm.Assets
         }
 
         /// <summary>
-        /// Selects the combo box's record whose Id is id; none when id is null.
+        /// Selects the combo box's record whose Id is id; with no id the selection stays.
         /// </summary>
         public static void SelectComboBox<T>(this ComboBoxEdit comboBox, int? id) where T : BaseEntity
         {
+            if (id == null) return;
             comboBox.SelectedItem = comboBox.Properties.Items.OfType<T>().FirstOrDefault(x => x.Id == id);
         }
 

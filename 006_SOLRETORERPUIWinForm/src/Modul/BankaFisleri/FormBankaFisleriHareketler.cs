@@ -1,13 +1,32 @@
-// SKELETON (lead): replaced by the real form.
 using DevExpress.XtraEditors;
-using SOLRETOR.ERP.Common.Entity.Data;
-using SOLRETOR.ERP.Common.Utils;
 
 namespace SOLRETOR.ERP.UI.WinForm.Modul.BankaFisleri
 {
+    /// <summary>
+    /// Banka fişlerinin borç ve alacak toplamlarıyla listelendiği sayfadır.
+    /// </summary>
     public partial class FormBankaFisleriHareketler : XtraForm
     {
-        public FormBankaFisleriHareketler() { }
-        void LoadData() { }
+        #region Constructors
+
+        public FormBankaFisleriHareketler()
+        {
+            InitializeComponent();
+            LoadData();
+        }
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Banka fişlerini her çağrıda Data.UnitOfWork'ten yeniden okur.
+        /// </summary>
+        private void LoadData()
+        {
+            gridControl1.DataSource = Data.UnitOfWork.GetBankaFisleriRepository().GetViewToList();
+        }
+
+        #endregion
     }
 }

@@ -103,8 +103,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
             // The Id cell is cast straight to int.
             int id = (int)gridView1.GetRowCellValue(rowIndex, "Id");
 
-            // In update and view modes the type argument is 0 and the invoice is found by id.
-            var form = new FormFatura(FormOpenMode.Update, 0, id);
+            // In update and view modes the type is read from the invoice, found by id.
+            var form = new FormFatura(FormOpenMode.Update, Data.UnitOfWork.GetFaturalarRepository().First(x => x.Id == id).Tur, id);
             DialogResult result = form.ShowDialog();
             if (result == DialogResult.OK)
             {
@@ -167,7 +167,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
             int id = (int)gridView1.GetRowCellValue(rowIndex, "Id");
 
             // View mode only, so the grid is not reloaded afterwards.
-            var form = new FormFatura(FormOpenMode.View, 0, id);
+            var form = new FormFatura(FormOpenMode.View, Data.UnitOfWork.GetFaturalarRepository().First(x => x.Id == id).Tur, id);
             DialogResult result = form.ShowDialog();
         }
 

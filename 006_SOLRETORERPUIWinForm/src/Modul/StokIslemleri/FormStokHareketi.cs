@@ -236,6 +236,9 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
         private void btnOk_Click_Update(object sender, EventArgs e)
         {
+            _fis.FisNumarasi = teFisNumarasi.Text;
+            _fis.Tarih = (DateTime)deTarih.EditValue;
+            _fis.Aciklama = teAciklama.Text;
             var hareketler = (BindingList<StokHareketi>)gcHareketler.DataSource;
             var basarili = Data.UnitOfWork.GetStokFisleriRepository().UpdateWithTransaction(_fis, hareketler, (Depo)cbDepo.SelectedItem);
             if (basarili == 0)
@@ -432,7 +435,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
             double birimFiyat = (double)gvHareketler.GetRowCellValue(e.RowHandle, clmBirimFiyati);
             double tutar = (double)gvHareketler.GetRowCellValue(e.RowHandle, clmTutar);
 
-            // Both quantity columns are visible only for a transfer. Then the in quantity drives
+            // Both quantity columns are visible only for a transfer. Then the out quantity drives
             // the total, e.g. 4 × 2.50 = 10.00. Typing a total of 12 sets the unit price to 12 / 4
             // = 3. With a quantity of 0, the double division gives Infinity or NaN instead of
             // throwing.
@@ -440,13 +443,13 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
             {
                 if (e.Column == clmTutar)
                 {
-                    gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, tutar / miktarGiris);
+                    gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, tutar / miktarCikis);
                 }
                 else
                 {
-                    gvHareketler.SetRowCellValue(e.RowHandle, clmTutar, miktarGiris * birimFiyat);
+                    gvHareketler.SetRowCellValue(e.RowHandle, clmTutar, miktarCikis * birimFiyat);
                 }
-                gvHareketler.SetRowCellValue(e.RowHandle, clmCikisMiktari, miktarGiris);
+                gvHareketler.SetRowCellValue(e.RowHandle, clmGirisMiktari, miktarCikis);
             }
             else
             {

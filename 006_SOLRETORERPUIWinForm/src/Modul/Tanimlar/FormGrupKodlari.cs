@@ -1,14 +1,86 @@
-// SKELETON (lead): replaced by the real form.
+using System;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SOLRETOR.ERP.Common.Entity.Data;
-using SOLRETOR.ERP.Common.Utils;
 
 namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
 {
     using Modul = SOLRETOR.ERP.Common.Utils.Modul;
+    /// <summary>
+    /// Bir modülün grup kodlarının listelendiği, eklendiği ve seçildiği formdur.
+    /// </summary>
     public partial class FormGrupKodlari : XtraForm
     {
-        public FormGrupKodlari(Modul modul) { }
+        #region Fields
+
+        private readonly Modul _modul;                              // Kodların ait olduğu modül.
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Seçilen grup kodunu gönderir.
+        /// </summary>
         public GrupKodu SelectedRow { get; private set; }
+
+        #endregion
+
+        #region Constructors
+
+        public FormGrupKodlari(Modul modul)
+        {
+            InitializeComponent();
+            _modul = modul;
+            gridView1.DoubleClick += btnSec_Click;
+            LoadData();
+        }
+
+        #endregion
+
+        #region Methods
+
+        private void LoadData()
+        {
+            gridControl1.DataSource = Data.UnitOfWork.GetGrupKodlariRepository().ToList(x => x.Tur == _modul);
+        }
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Kod ve açıklama dolu olmalı; kod bu modülde kullanılmamış olmalıdır.
+        /// </summary>
+        private void btnEkle_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrWhiteSpace(teKod.Text) || string.IsNullOrWhiteSpace(teAciklama.Text))
+            {
+                XtraMessageBox.Show("Kod ve açıklama boş olamaz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            if (Data.UnitOfWork.GetGrupKodlariRepository().FirstOrDefault(x => x.Tur == _modul && x.Kod == teKod.Text) != null)
+            {
+                XtraMessageBox.Show($"{teKod.Text} kodu kullanılıyor.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            Data.UnitOfWork.GetGrupKodlariRepository().Insert(new GrupKodu { Tur = _modul, Kod = teKod.Text, Aciklama = teAciklama.Text });
+            Data.UnitOfWork.SaveChanges();
+            LoadData();
+        }
+
+        private void btnSec_Click(object sender, EventArgs e)
+        {
+            SelectedRow = (GrupKodu)gridView1.GetFocusedRow();
+            if (SelectedRow == null)
+                return;
+
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        #endregion
     }
 }

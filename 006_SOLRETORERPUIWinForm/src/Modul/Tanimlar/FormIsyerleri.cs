@@ -1,13 +1,90 @@
-// SKELETON (lead): replaced by the real form.
+using System;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
 using SOLRETOR.ERP.Common.Entity.Data;
 using SOLRETOR.ERP.Common.Utils;
 
 namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
 {
+    /// <summary>
+    /// İşyerlerinin listelendiği, eklendiği ve değiştirildiği formdur.
+    /// </summary>
     public partial class FormIsyerleri : XtraForm
     {
-        public FormIsyerleri(FormOpenMode formOpenMode) { }
-        
+        #region Constructors
+
+        /// <summary>
+        /// Main opens it in Update mode only; the mode changes nothing.
+        /// </summary>
+        public FormIsyerleri(FormOpenMode formOpenMode)
+        {
+            InitializeComponent();
+            LoadData();
+        }
+
+        #endregion
+
+        #region Methods
+
+        private void LoadData()
+        {
+            gridControl1.DataSource = Data.UnitOfWork.GetIsyerleriRepository().ToList();
+        }
+
+        /// <summary>
+        /// Kod ve açıklama dolu olmalı ve kod başka bir işyerinde kullanılmamalıdır.
+        /// </summary>
+        private bool KontrolEt(Isyeri isyeri)
+        {
+            if (string.IsNullOrWhiteSpace(teKod.Text) || string.IsNullOrWhiteSpace(teAciklama.Text))
+            {
+                XtraMessageBox.Show("Kod ve açıklama boş olamaz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+
+            if (Data.UnitOfWork.GetIsyerleriRepository().FirstOrDefault(x => x.Kod == teKod.Text && x != isyeri) != null)
+            {
+                XtraMessageBox.Show($"{teKod.Text} kodu başka bir işyerinde kullanılıyor.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+
+            return true;
+        }
+
+        #endregion
+
+        #region Events
+
+        private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            var isyeri = (Isyeri)gridView1.GetRow(e.FocusedRowHandle);
+            teKod.Text = isyeri?.Kod;
+            teAciklama.Text = isyeri?.Aciklama;
+        }
+
+        private void btnEkle_Click(object sender, EventArgs e)
+        {
+            if (!KontrolEt(null))
+                return;
+
+            Data.UnitOfWork.GetIsyerleriRepository().Insert(new Isyeri { Kod = teKod.Text, Aciklama = teAciklama.Text });
+            Data.UnitOfWork.SaveChanges();
+            LoadData();
+        }
+
+        private void btnDegistir_Click(object sender, EventArgs e)
+        {
+            var isyeri = (Isyeri)gridView1.GetFocusedRow();
+            if (isyeri == null || !KontrolEt(isyeri))
+                return;
+
+            isyeri.Kod = teKod.Text;
+            isyeri.Aciklama = teAciklama.Text;
+            Data.UnitOfWork.SaveChanges();
+            LoadData();
+        }
+
+        #endregion
     }
 }
