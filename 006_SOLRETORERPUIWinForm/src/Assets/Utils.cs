@@ -4,6 +4,7 @@ using SOLRETOR.ERP.Common.Entity;
 using SOLRETOR.ERP.Common.Utils;
 using System;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace SOLRETOR.ERP.UI.WinForm.Assets
 {
@@ -15,6 +16,19 @@ namespace SOLRETOR.ERP.UI.WinForm.Assets
         public static T GridViewDoubleClickRow<T>(GridView gridView, EventArgs e) where T : class
         {
             return gridView.GetRow(gridView.FocusedRowHandle) as T;
+        }
+
+        /// <summary>
+        /// Warns and returns true when the code or the description of a definition is empty.
+        /// </summary>
+        public static bool BosMu(TextEdit kod, TextEdit aciklama)
+        {
+            if (string.IsNullOrWhiteSpace(kod.Text) || string.IsNullOrWhiteSpace(aciklama.Text))
+            {
+                XtraMessageBox.Show("Kod ve açıklama boş olamaz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return true;
+            }
+            return false;
         }
 
         /// <summary>

@@ -71,24 +71,11 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         }
 
         /// <summary>
-        /// Kod ve açıklama dolu olmalıdır.
-        /// </summary>
-        private bool BosMu(TextEdit kod, TextEdit aciklama)
-        {
-            if (string.IsNullOrWhiteSpace(kod.Text) || string.IsNullOrWhiteSpace(aciklama.Text))
-            {
-                XtraMessageBox.Show("Kod ve açıklama boş olamaz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return true;
-            }
-            return false;
-        }
-
-        /// <summary>
         /// Banka kodu başka bir bankada kullanılmamalıdır.
         /// </summary>
         private bool BankaKontrolEt(Banka banka)
         {
-            if (BosMu(teKod, teAciklama))
+            if (Assets.Utils.BosMu(teKod, teAciklama))
                 return false;
 
             if (Data.UnitOfWork.GetBankalarRepository().FirstOrDefault(x => x.Kod == teKod.Text && x != banka) != null)
@@ -104,7 +91,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         /// </summary>
         private bool HesapKontrolEt(Banka banka, BankaHesabi hesap)
         {
-            if (BosMu(teHesapKod, teHesapAciklama))
+            if (Assets.Utils.BosMu(teHesapKod, teHesapAciklama))
                 return false;
 
             if (banka.Hesaplar.Any(x => x.Kod == teHesapKod.Text && x != hesap))

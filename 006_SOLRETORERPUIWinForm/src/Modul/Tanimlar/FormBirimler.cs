@@ -56,11 +56,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         /// </summary>
         private bool KontrolEt(Birim birim)
         {
-            if (string.IsNullOrWhiteSpace(teKod.Text) || string.IsNullOrWhiteSpace(teAciklama.Text))
-            {
-                XtraMessageBox.Show("Kod ve açıklama boş olamaz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (Assets.Utils.BosMu(teKod, teAciklama))
                 return false;
-            }
 
             if (Data.UnitOfWork.GetBirimlerRepository().FirstOrDefault(x => x.Kod == teKod.Text && x != birim) != null)
             {

@@ -37,11 +37,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         /// </summary>
         private bool KontrolEt(Isyeri isyeri)
         {
-            if (string.IsNullOrWhiteSpace(teKod.Text) || string.IsNullOrWhiteSpace(teAciklama.Text))
-            {
-                XtraMessageBox.Show("Kod ve açıklama boş olamaz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (Assets.Utils.BosMu(teKod, teAciklama))
                 return false;
-            }
 
             if (Data.UnitOfWork.GetIsyerleriRepository().FirstOrDefault(x => x.Kod == teKod.Text && x != isyeri) != null)
             {

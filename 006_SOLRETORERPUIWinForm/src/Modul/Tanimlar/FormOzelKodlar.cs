@@ -54,11 +54,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
         /// </summary>
         private void btnEkle_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(teKod.Text) || string.IsNullOrWhiteSpace(teAciklama.Text))
-            {
-                XtraMessageBox.Show("Kod ve açıklama boş olamaz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (Assets.Utils.BosMu(teKod, teAciklama))
                 return;
-            }
 
             if (Data.UnitOfWork.GetOzelKodlarRepository().FirstOrDefault(x => x.Tur == _modul && x.Kod == teKod.Text) != null)
             {
