@@ -198,9 +198,9 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
             int durum = 0;
 
-            // For a deposit, the register gets the amount as Borc and the bank account gets it as
-            // Alacak.
-            if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
+            // For a withdrawal from the bank, the register gets the amount as Borc and the bank
+            // account gets it as Alacak; a deposit books it the other way round.
+            if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
                 fze.Borc = Convert.ToDouble(seTutar.EditValue);
                 fze.Alacak = 0;
 
@@ -209,7 +209,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
                 durum = _kasaFisleriRepository.AddWithTransaction(_fis, fze, bankaFisSatiri);
             }
-            else if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
+            else if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
                 fze.Borc = 0;
                 fze.Alacak = Convert.ToDouble(seTutar.EditValue);
 
@@ -258,14 +258,14 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             // in the deposit and withdrawal branches.
             var bankaFisSatiri = Data.UnitOfWork.GetBankaHareketleriRepository().FirstOrDefault(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _fis.Id);
 
-            if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
+            if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
                 fze.Borc = Convert.ToDouble(seTutar.EditValue);
                 fze.Alacak = 0;
 
                 bankaFisSatiri.Borc = 0;
                 bankaFisSatiri.Alacak = Convert.ToDouble(seTutar.EditValue);
             }
-            else if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
+            else if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
                 fze.Borc = 0;
                 fze.Alacak = Convert.ToDouble(seTutar.EditValue);
 

@@ -140,6 +140,38 @@ namespace SOLRETOR.ERP.Tests.UI.Fisler
         }
 
         [Fact]
+        public void A_transfer_to_a_new_workplace_moves_the_quantity_into_its_warehouse()
+        {
+            Ekran.Oturum();
+            int stokId;
+            using (var uow = new DataUnitOfWork(1)) stokId = Kart.Stok(uow).Id;
+
+            using (var isyerleri = new FormIsyerleri(FormOpenMode.Update))
+            {
+                isyerleri.Show();
+                Ekran.Alan<TextEdit>(isyerleri, "teKod").Text = "02";
+                Ekran.Alan<TextEdit>(isyerleri, "teAciklama").Text = "ŞUBE";
+                Ekran.Alan<SimpleButton>(isyerleri, "btnEkle").PerformClick();
+            }
+
+            using (var form = new FormStokHareketi(FormOpenMode.Insert))
+            {
+                form.Show();
+                TurSec(form, StokFisiTuru.VirmanFisi);
+                var hedef = Ekran.Alan<ComboBoxEdit>(form, "cbIsyeriHedef");
+                hedef.SelectedItem = hedef.Properties.Items.Cast<Isyeri>().Single(x => x.Kod == "02");
+                Ekran.Calistir(() => HucreTikla(form, "clmStokKod", 0), secici => Sec<FormStoklar>(secici, "gridView1", "btnSec", stokId));
+                Yaz(form, "clmCikisMiktari", 0, "2");
+                Kaydet(form);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            using (var uow = new DataUnitOfWork(1))
+                Assert.Equal(new[] { "Merkez Depo -2", "ŞUBE 2" },
+                    uow.GetStokHareketleriRepository().ToList().OrderBy(x => x.DepoId).Select(x => $"{x.Depo.Aciklama} {x.MiktarBakiye}"));
+        }
+
+        [Fact]
         public void A_stock_slip_with_no_lines_is_refused()
         {
             Ekran.Oturum();
@@ -220,8 +252,9 @@ namespace SOLRETOR.ERP.Tests.UI.Fisler
                 var hareket = uow.GetBankaHareketleriRepository().GetViewList(null, hesapId).Single();
                 Assert.Equal(KasaFisiTuru.BankayaYatirilan.ToDisplayString(), hareket.Tur);
                 Assert.Equal(kasaId, hareket.KasaId);
-                Assert.Equal(-50, hareket.Bakiye);
+                Assert.Equal(50, hareket.Bakiye);
             }
+            Assert.Equal(new[] { -50d }, KasaBakiyeleri(kasaId));
         }
 
         [Fact]
