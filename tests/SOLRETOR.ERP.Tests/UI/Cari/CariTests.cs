@@ -10,6 +10,7 @@ using SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri;
 using SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit;
 using SOLRETOR.ERP.UI.WinForm.Modul.Diger.Rapor;
 using SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -43,8 +44,11 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
             }
         }
 
-        /// <summary>Adds a collection through the slip list: the card picker, then the simple slip.</summary>
-        static FormCariHesapFisleriHareketler TahsilatGir(decimal tutar)
+        /// <summary>
+        /// Adds a slip through the slip list: the card picker, then the simple slip (type 0 is a
+        /// debit note, 1 a collection).
+        /// </summary>
+        static FormCariHesapFisleriHareketler FisGir(decimal tutar, int tur = 1, string aciklama = null)
         {
             var fisler = new FormCariHesapFisleriHareketler();
             fisler.Show();
@@ -56,8 +60,9 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
                     typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { new KeyEventArgs(Keys.Return) });
                     return;
                 }
-                Ekran.Alan<ComboBoxEdit>(f, "cbTur").SelectedIndex = 1;
+                Ekran.Alan<ComboBoxEdit>(f, "cbTur").SelectedIndex = tur;
                 Ekran.Alan<SpinEdit>(f, "seTutar").Value = tutar;
+                Ekran.Alan<TextEdit>(f, "teAciklama").Text = aciklama;
                 Ekran.Alan<SimpleButton>(f, "btnOK").PerformClick();
             });
             return fisler;
@@ -65,6 +70,23 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
 
         static List<CariKartView> Liste(FormCariKartlar form) =>
             (List<CariKartView>)Ekran.Alan<GridControl>(form, "gridControl1").DataSource;
+
+        /// <summary>The report's title and the given columns of the first line of the card's statement.</summary>
+        static object[] EkstreSatiri(params string[] sutunlar)
+        {
+            var satir = new object[0];
+            using (var liste = new FormCariKartlar(FormOpenMode.List))
+            {
+                liste.Show();
+                Tikla(liste, "btnCariKartEkstreGoruntule", f =>
+                {
+                    var detay = Ekran.Alan<GridView>(f, "gridViewDetay");
+                    satir = new object[] { f.Text }.Concat(sutunlar.Select(x => detay.GetRowCellValue(0, x))).ToArray();
+                    f.Close();
+                });
+            }
+            return satir;
+        }
 
         [Fact]
         public void A_card_saved_in_the_editor_appears_in_the_list()
@@ -81,10 +103,10 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
         public void A_collection_of_250_gives_a_balance_of_minus_250_a_cash_movement_and_a_listed_slip()
         {
             KartEkle("Ahmet Usta");
-            using (var fisler = TahsilatGir(250))
+            using (var fisler = FisGir(250, aciklama: "TAHSILAT"))
             {
                 var fis = (CariHesapFisiView)Ekran.Alan<GridView>(fisler, "gridView1").GetRow(0);
-                Assert.Equal(250, fis.Alacak);
+                Assert.Equal(new object[] { 250.0, "TAHSILAT" }, new object[] { fis.Alacak, fis.Aciklama });
             }
 
             using (var liste = new FormCariKartlar(FormOpenMode.List))
@@ -92,7 +114,8 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
             using (var uow = new DataUnitOfWork(1))
             {
                 var kasaHareketi = uow.GetKasaHareketleriRepository().ToList().Single();
-                Assert.Equal(new object[] { KasaHareketiModul.CariHesapFisi, 250.0 }, new object[] { kasaHareketi.Modul, kasaHareketi.Borc });
+                Assert.Equal(new object[] { KasaHareketiModul.CariHesapFisi, 250.0, "TAHSILAT" },
+                    new object[] { kasaHareketi.Modul, kasaHareketi.Borc, kasaHareketi.Aciklama });
             }
         }
 
@@ -100,27 +123,36 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
         public void The_statement_report_shows_the_collection()
         {
             KartEkle("Ahmet Usta");
-            TahsilatGir(250).Dispose();
+            FisGir(250).Dispose();
 
-            var satir = new object[3];
-            using (var liste = new FormCariKartlar(FormOpenMode.List))
+            Assert.Equal(new object[] { "Cari Kart", "Nakit Tahsilatı", 250.0 }, EkstreSatiri("Tur", "Alacak"));
+        }
+
+        [Fact]
+        public void A_debit_note_changed_into_a_collection_shows_its_new_type_and_date_on_the_statement()
+        {
+            KartEkle("Ahmet Usta");
+            var dun = DateTime.Today.AddDays(-1);
+            using (var fisler = FisGir(250, 0, "ACILIS"))
             {
-                liste.Show();
-                Tikla(liste, "btnCariKartEkstreGoruntule", f =>
+                Ekran.Alan<GridView>(fisler, "gridView1").FocusedRowHandle = 0;
+                Tikla(fisler, "btnDuzenle", f =>
                 {
-                    var detay = Ekran.Alan<GridView>(f, "gridViewDetay");
-                    satir = new[] { f.Text, detay.GetRowCellValue(0, "Tur"), detay.GetRowCellValue(0, "Alacak") };
-                    f.Close();
+                    Ekran.Alan<ComboBoxEdit>(f, "cbTur").SelectedIndex = 1;
+                    Ekran.Alan<SpinEdit>(f, "seTutar").Value = 50;
+                    Ekran.Alan<DateEdit>(f, "deTarih").EditValue = dun;
+                    Ekran.Alan<SimpleButton>(f, "btnOK").PerformClick();
                 });
             }
-            Assert.Equal(new object[] { "Cari Kart", "Nakit Tahsilatı", 250.0 }, satir);
+
+            Assert.Equal(new object[] { "Cari Kart", "Nakit Tahsilatı", dun, 50.0 }, EkstreSatiri("Tur", "Tarih", "Alacak"));
         }
 
         [Fact]
         public void A_card_with_movements_is_not_deleted()
         {
             KartEkle("Ahmet Usta");
-            TahsilatGir(250).Dispose();
+            FisGir(250).Dispose();
 
             using (var liste = new FormCariKartlar(FormOpenMode.List))
             {

@@ -124,7 +124,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
                 FisNumarasi     = Data.UnitOfWork.GetNumaraSablonlariRepository().GetNumara(SOLRETOR.ERP.Common.Utils.Modul.CariHesapFisleri),
                 Tarih           = (DateTime) deTarih.EditValue,
                 Isyeri        = isyeri,
-                Kasa            = kasa
+                Kasa            = kasa,
+                Aciklama        = teAciklama.Text
             };
 
             // The number comes from the numbering template; if it is already used, nothing is
@@ -183,6 +184,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             _cariHesapFisi.Tarih = (DateTime) deTarih.EditValue;
             _cariHesapFisi.Isyeri = isyeri;
             _cariHesapFisi.Kasa = kasa;
+            _cariHesapFisi.Aciklama = teAciklama.Text;
 
             var borcAlacak  = turu == CariHesapFisTuru.BorcDekontu ? (double) seTutar.Value : 0;
             var alacakBorc  = turu == CariHesapFisTuru.NakitTahsilat    ? (double) seTutar.Value : 0;
@@ -195,6 +197,10 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             fz.Borc     = borcAlacak;
             fz.Alacak   = alacakBorc;
             fz.Aciklama = teAciklama.Text;
+            fz.Tur = ((byte) _cariHesapFisi.Tur);
+            fz.Tarih = _cariHesapFisi.Tarih;
+            fz.Isyeri = _cariHesapFisi.Isyeri;
+            fz.Kasa = _cariHesapFisi.Kasa;
 
             var kh = Data.UnitOfWork.GetKasaHareketleriRepository().
                 FirstOrDefault(x => x.Modul == KasaHareketiModul.CariHesapFisi && x.ReferansId == _cariHesapFisi.Id);
