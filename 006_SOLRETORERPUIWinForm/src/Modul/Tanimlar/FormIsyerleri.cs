@@ -65,7 +65,9 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
             if (!KontrolEt(null))
                 return;
 
-            Data.UnitOfWork.GetIsyerleriRepository().Insert(new Isyeri { Kod = teKod.Text, Aciklama = teAciklama.Text });
+            // As in Main's seed, the workplace is added through its warehouse of the same code and
+            // description, so each workplace comes with one.
+            Data.UnitOfWork.GetDepolarRepository().Insert(new Depo { Kod = teKod.Text, Aciklama = teAciklama.Text, Isyeri = new Isyeri { Kod = teKod.Text, Aciklama = teAciklama.Text } });
             Data.UnitOfWork.SaveChanges();
             LoadData();
         }
