@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using SOLRETOR.ERP.Business;
+using SOLRETOR.ERP.Common.Utils;
 using System;
 using System.Windows.Forms;
 
@@ -17,6 +18,9 @@ namespace SOLRETOR.ERP.UI.WinForm
             Application.SetCompatibleTextRenderingDefault(false);
             Application.ThreadException += (s, e) => Hata(e.Exception);
             AppDomain.CurrentDomain.UnhandledException += (s, e) => Hata((Exception)e.ExceptionObject);
+            // The skin chosen in FormTheme is applied again at every start.
+            if (!string.IsNullOrEmpty(ConfigINI.SettingsTheme))
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(ConfigINI.SettingsTheme);
 
             using (var login = new Login())
             {

@@ -245,6 +245,16 @@ namespace DevExpress.XtraEditors
 
         public override void UpButton() { if (!ReadOnly) base.UpButton(); }
         public override void DownButton() { if (!ReadOnly) base.DownButton(); }
+
+        /// <summary>
+        /// Mono leaves ChangingText set when the new text equals the old one, and then drops the
+        /// next typed change; cleared here so typed text always reaches Value.
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
     }
 
     /// <summary>A DateTimePicker; EditValue is a DateTime, or null until one is set or picked.</summary>

@@ -31,8 +31,8 @@ namespace SOLRETOR.ERP.Tests.UI
             Ekran.Alan<TextEdit>(form, "teTelefon").Text = "555";
             var cbSayfa = Ekran.Alan<ComboBoxEdit>(form, "cbSayfa");
             cbSayfa.SelectedItem = cbSayfa.Properties.Items.Cast<EnumListItem>().Single(x => x.Value == (int)sayfa);
-            Ekran.Alan<SpinEdit>(form, "seCariKartId").EditValue = 4;
-            Ekran.Alan<SpinEdit>(form, "seKasaId").EditValue = 2;
+            Ekran.Alan<SpinEdit>(form, "seCariKartId").Text = "7";
+            Ekran.Alan<SpinEdit>(form, "seKasaId").Text = "25";
             Ekran.Alan<CheckEdit>(form, "ceHizliSatis").Checked = true;
             Ekran.Alan<CheckEdit>(form, "ceSevkedildi").Checked = true;
         }
@@ -51,7 +51,7 @@ namespace SOLRETOR.ERP.Tests.UI
             using (var uow = new MasterUnitOfWork())
             {
                 var k = uow.GetKullanicilarRepository().First(x => x.KullaniciAdi == "ayse");
-                Assert.Equal(new object[] { "1234", "Ayşe", "Yılmaz", "a@b.c", "555", ModulMenu.KasaIslemleri, 4, 2, true, true },
+                Assert.Equal(new object[] { "1234", "Ayşe", "Yılmaz", "a@b.c", "555", ModulMenu.KasaIslemleri, 7, 25, true, true },
                     new object[] { k.Sifre, k.Ad, k.Soyad, k.Email, k.TelefonNumarasi, k.Sayfa, k.DefaultCariKartId, k.DefaultKasaId, k.HizliKayit, k.Sevkedildi });
                 id = k.Id;
             }
