@@ -238,7 +238,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                     eklenenSatirSayisi += Context.SaveChanges();
 
                     // Only these four types move a current account. Its Borc and Alacak are the
-                    // bank row's swapped.
+                    // bank row's swapped, and its ReferansId is the bank row's id, saved above.
                     if (fis.Tur == BankaFisTuru.GelenHavale || fis.Tur == BankaFisTuru.GonderilenHavale || fis.Tur == BankaFisTuru.CariKrediKartiCekimFisi || fis.Tur == BankaFisTuru.FirmaKrediKartiCekimFisi)
                     {
                         //cari hesap hareketleri
@@ -246,7 +246,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                                                         {
                                                             Modul = CariHesapHareketiModul.BankaHareketi,
                                                             Tur = (byte)fis.Tur,
-                                                            ReferansId = fis.Id,
+                                                            ReferansId = x.Id,
                                                             FisNumarasi = fis.FisNumarasi,
                                                             Tarih = fis.Tarih,
                                                             CariKart = x.CariKart,
@@ -309,6 +309,9 @@ namespace SOLRETOR.ERP.Repositories.Data
                     }
 
                     Context.Set<BankaHareketi>().AddRange(eklenecekHareketler);
+                    // Rows marked deleted are removed; their current-account rows go in the loop
+                    // below.
+                    Context.Set<BankaHareketi>().RemoveRange(hareketler.Where(x => silinenSatirIdleri.Contains(x.Id)));
                     // Saving here gives new rows their ids, which become the ReferansId of their
                     // current-account rows.
                     Context.SaveChanges();
@@ -381,7 +384,9 @@ namespace SOLRETOR.ERP.Repositories.Data
                     var fis = repository.First(x => x.Id == fisId);
                     repository.Delete(fis);
 
-                    var cariHareketler = cariHareketlerContext.ToList(x => x.Modul == CariHesapHareketiModul.BankaHareketi && x.ReferansId == fisId);
+                    // Current-account rows point at the voucher's bank rows by their ids.
+                    var satirlar = Context.Set<BankaHareketi>().Where(h => h.Modul == BankaHareketiModul.BankaFisi && h.ReferansId == fisId);
+                    var cariHareketler = cariHareketlerContext.ToList(x => x.Modul == CariHesapHareketiModul.BankaHareketi && satirlar.Any(h => h.Id == x.ReferansId));
                     foreach (var cariHareket in cariHareketler)
                     {
                         cariHareketlerContext.Delete(cariHareket);

@@ -250,7 +250,7 @@ namespace SOLRETOR.ERP.Tests.Data
                 Assert.Equal(fis.Id, satir.ReferansId);
                 var cari = uow.GetCariHesapHareketleriRepository().ToList().Single();
                 Assert.Equal(CariHesapHareketiModul.BankaHareketi, cari.Modul);
-                Assert.Equal(fis.Id, cari.ReferansId);
+                Assert.Equal(satir.Id, cari.ReferansId);
                 Assert.Equal(250, cari.Alacak);
                 Assert.Equal("0000000002", uow.GetNumaraSablonlariRepository().GetNumara(Modul.BankaIslemleri));
 
@@ -294,6 +294,32 @@ namespace SOLRETOR.ERP.Tests.Data
                 var hareketler = uow.GetBankaHareketleriRepository().ToList();
                 Assert.Equal(3, hareketler.Count);
                 Assert.All(hareketler, x => Assert.Equal(new object[] { BankaHareketiModul.BankaFisi, id, fis.FisNumarasi }, new object[] { x.Modul, x.ReferansId, x.FisNumarasi }));
+                Assert.Empty(uow.GetCariHesapHareketleriRepository().ToList());
+            }
+        }
+
+        [Fact]
+        public void Changed_incoming_transfer_keeps_one_account_row_per_bank_row_and_removed_rows_go_with_theirs()
+        {
+            using (var uow = Veritabani.YeniFirma())
+            {
+                var repo = uow.GetBankaFisleriRepository();
+                var hesap = Kart.Hesap(uow, "H1");
+                var cari = Kart.Cari(uow, "C8", "Sekiz");
+                var satirlar = new[] { new BankaHareketi { BankaHesabi = hesap, CariKart = cari, Borc = 1200 }, new BankaHareketi { BankaHesabi = hesap, CariKart = cari, Borc = 300.5 } };
+                var fis = Fis(uow, BankaFisTuru.GelenHavale);
+                Assert.NotEqual(0, repo.AddWithTransaction(fis, satirlar));
+
+                satirlar[0].Borc = 1000;
+                repo.UpdateWithTransaction(fis, satirlar, new int[0]);
+                Assert.Equal(new[] { 300.5, 1000 }, uow.GetCariHesapHareketleriRepository().ToList().Select(x => x.Alacak).OrderBy(x => x));
+
+                repo.UpdateWithTransaction(fis, satirlar, new[] { satirlar[1].Id });
+                Assert.Equal(1000, uow.GetBankaHareketleriRepository().ToList().Single().Borc);
+                Assert.Equal(satirlar[0].Id, uow.GetCariHesapHareketleriRepository().ToList().Single().ReferansId);
+                Assert.Equal(new[] { 1000.0, 0 }, new[] { fis.ToplamBorc, fis.ToplamAlacak });
+
+                Assert.NotEqual(0, repo.DeleteWithTransaction(fis.Id));
                 Assert.Empty(uow.GetCariHesapHareketleriRepository().ToList());
             }
         }
