@@ -51,9 +51,10 @@ namespace SOLRETOR.ERP.Repositories.Data
                         Aciklama = f.Aciklama,
                         Isyeri = f.Isyeri,
                         Kasa = f.Kasa,
-                        Borc = h.Sum(hs => hs.Borc),
-                        Alacak = h.Sum(hs => hs.Alacak),
-                        Bakiye = h.Sum(hs => hs.Borc) - h.Sum(hs => hs.Alacak),
+                        // The Count guard keeps a voucher with no lines from a null SQL SUM.
+                        Borc = h.Count() > 0 ? h.Sum(hs => hs.Borc) : 0,
+                        Alacak = h.Count() > 0 ? h.Sum(hs => hs.Alacak) : 0,
+                        Bakiye = h.Count() > 0 ? h.Sum(hs => hs.Borc) - h.Sum(hs => hs.Alacak) : 0,
                         EklenmeTarihi = f.EklenmeTarihi,
                         EkleyenKullaniciId = f.EkleyenKullaniciId,
                         DegistirilmeTarihi = f.DegistirilmeTarihi,
@@ -113,7 +114,8 @@ namespace SOLRETOR.ERP.Repositories.Data
                         Context.Set<CariHesapHareketi>().Add(satir);
                     }
 
-                    if (fis.Kasa != null)
+                    // As in Update, only Tahsilat and Ödeme vouchers get a cash entry.
+                    if (fis.Kasa != null && (fis.Tur == CariHesapFisTuru.NakitTahsilat || fis.Tur == CariHesapFisTuru.NakitOdeme))
                     {
                         KasaHareketi kasaHareketi = new KasaHareketi()
                         {

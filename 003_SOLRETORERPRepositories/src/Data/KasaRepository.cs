@@ -21,8 +21,9 @@ namespace SOLRETOR.ERP.Repositories.Data
         public List<KasaView> GetViewToList()
         {
             // A cash box with no movements would sum over an empty group, so the Count() guard
-            // gives it 0 for both totals instead. Every box appears once, movements or not.
-            return Set.GroupJoin(Context.Set<KasaHareketi>(),
+            // gives it 0 for both totals instead. Every box appears once, movements or not. Only
+            // active movements count, as in the statement.
+            return Set.GroupJoin(Context.Set<KasaHareketi>().Where(x => x.Aktif),
                 k => k.Id,
                 h => h.KasaId,
                 (k, h) => new

@@ -63,6 +63,8 @@ namespace SOLRETOR.ERP.Repositories.Data
                 return ((FaturaTuru)tur).ToDisplayString();
             if (modul == StokHareketiModul.StokFisi)
                 return ((StokFisiTuru)tur).ToDisplayString();
+            if (modul == StokHareketiModul.IrsaliyeFatura)
+                return IrsaliyeFaturaView.GetTurAciklama(tur);
             throw new NotImplementedException(string.Format("{0} modülü tanımlanmamış.", modul.ToDisplayString()));
         }
     }

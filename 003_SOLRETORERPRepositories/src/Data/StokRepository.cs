@@ -44,7 +44,7 @@ namespace SOLRETOR.ERP.Repositories.Data
             var stok = Set.First(x => x.Id == stokId);
 
             var q = Context.Set<StokHareketi>().Include(x => x.Stok).Include(x => x.CariKart).Include(x => x.Birim).Include(x => x.Depo.Isyeri)
-                .Where(x => x.StokId == stokId);
+                .Where(x => x.Aktif && x.StokId == stokId);
 
             // ToList runs the query first because ToDisplayString, GetTur, ToString and the ?.
             // operator cannot be used in a query that Entity Framework translates. The projection
@@ -250,7 +250,7 @@ namespace SOLRETOR.ERP.Repositories.Data
 
         /// <summary>
         /// Lists the items whose Aktif flag equals the argument, newest first, with the quantity on
-        /// hand in the main unit.
+        /// hand in the main unit, counted from its active movements.
         /// </summary>
         public List<StokView> GetViewToList(bool aktif)
         {
@@ -260,7 +260,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                     .Include(x => x.GrupKodu)
                     .Where(x => x.Aktif == aktif)
                     .OrderByDescending(x => x.EklenmeTarihi)
-                    .GroupJoin(Context.Set<StokHareketi>(), s => s.Id, h => h.StokId,
+                    .GroupJoin(Context.Set<StokHareketi>().Where(x => x.Aktif), s => s.Id, h => h.StokId,
                         (s, h) => new
                         {
                             s.Id,

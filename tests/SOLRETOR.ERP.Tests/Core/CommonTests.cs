@@ -55,6 +55,9 @@ namespace SOLRETOR.ERP.Tests.Core
         {
             Assert.Equal("Satış Faturası", FaturaTuru.SatisFaturasi.ToDisplayString());
             Assert.Equal("SsAyar", Modul.SsAyar.ToDisplayString());
+            Assert.Equal("Alacak Dekontu", CariHesapFisTuru.AlacakDekontu.ToDisplayString());
+            Assert.Equal("Cari Kart", OzelKodTuru.CariKart.ToDisplayString());
+            Assert.Equal("Stok", OzelKodTuru.Stok.ToDisplayString());
         }
 
         [Fact]

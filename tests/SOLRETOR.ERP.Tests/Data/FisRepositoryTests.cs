@@ -63,6 +63,22 @@ namespace SOLRETOR.ERP.Tests.Data
         }
 
         [Fact]
+        public void Only_cash_slips_get_a_cash_movement_and_a_slip_without_lines_lists_with_zero_totals()
+        {
+            using (var uow = Veritabani.YeniFirma())
+            {
+                var dekont = Fis(uow, CariHesapFisTuru.BorcDekontu, uow.GetKasalarRepository().First());
+                uow.GetCariHesapFisleriRepository().AddWithTransaction(dekont, new[] { new CariHesapHareketi { CariKart = Kart.Cari(uow, "C1", "Alfa"), Borc = 250 } });
+                Assert.NotEqual(0, uow.GetCariHesapFisleriRepository().AddWithTransaction(Fis(uow, CariHesapFisTuru.AcilisFisi), new CariHesapHareketi[0]));
+            }
+            using (var uow = new DataUnitOfWork(1))
+            {
+                Assert.Empty(uow.GetKasaHareketleriRepository().ToList());
+                Assert.Equal(new[] { 0d, 250d }, uow.GetCariHesapFisleriRepository().GetViewToList().Select(x => x.Bakiye).OrderBy(x => x));
+            }
+        }
+
+        [Fact]
         public void Account_list_and_statement_show_the_balance()
         {
             using (var uow = Veritabani.YeniFirma())
@@ -172,6 +188,24 @@ namespace SOLRETOR.ERP.Tests.Data
                 Assert.Equal(19, uow.GetStoklarRepository().GetViewToList(true).Single().Miktar);
             }
         }
+
+        [Fact]
+        public void Deactivated_movements_count_nowhere_and_waybill_movements_list()
+        {
+            using (var uow = Veritabani.YeniFirma())
+            {
+                var stok = Kart.Stok(uow);
+                Devir(uow, stok);
+                var hareketler = uow.GetStokHareketleriRepository().ToList();
+                hareketler.Single(x => x.Birim.Kod == "KL").Aktif = false;
+                hareketler.Single(x => x.Birim.Kod == "AD").Modul = StokHareketiModul.IrsaliyeFatura;
+                uow.SaveChanges();
+
+                Assert.Equal(10, uow.GetStoklarRepository().GetViewToList(true).Single().Miktar);
+                Assert.Equal(10, uow.GetStoklarRepository().GetEkstre(stok.Id).Single().AnaBirimMiktarGiris);
+                Assert.Equal(StokHareketiModul.IrsaliyeFatura.ToDisplayString(), uow.GetStokHareketleriRepository().GetViewList(null).Single().Modul);
+            }
+        }
     }
 
     public class KasaFisiRepositoryTests
@@ -209,6 +243,10 @@ namespace SOLRETOR.ERP.Tests.Data
                 Assert.Equal(yatirilan, banka.ReferansId);
                 Assert.Equal(40, banka.Borc);
                 Assert.Equal("0000000003", uow.GetNumaraSablonlariRepository().GetNumara(Modul.KasaIslemleri));
+
+                uow.GetKasaHareketleriRepository().First(x => x.KasaId == hedef.Id).Aktif = false;
+                uow.SaveChanges();
+                Assert.Equal(0, uow.GetKasalarRepository().GetViewToList().Single(x => x.Kod == "02").Bakiye);
             }
         }
 

@@ -25,7 +25,7 @@ namespace SOLRETOR.ERP.Common.Entity.Data
         /// <summary>
         /// Alacak dekontu
         /// </summary>
-        [Display(Name = "Borç Ödeme")]
+        [Display(Name = "Alacak Dekontu")]
         AlacakDekontu = 4,
         /// <summary>
         /// Virman Fisi

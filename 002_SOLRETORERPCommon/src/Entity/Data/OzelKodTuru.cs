@@ -7,9 +7,9 @@ namespace SOLRETOR.ERP.Common.Entity.Data
     /// </summary>
     public enum OzelKodTuru
     {
-        [Display(Name = "Faturalar")]
+        [Display(Name = "Cari Kart")]
         CariKart = 0,
-        [Display(Name = "Faturalar")]
+        [Display(Name = "Stok")]
         Stok = 1
     }
 }
