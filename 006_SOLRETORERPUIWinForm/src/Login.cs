@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using SOLRETOR.ERP.Business.UnitOfWork;
 using SOLRETOR.ERP.Common.Entity;
 using SOLRETOR.ERP.Common.Entity.Master;
+using SOLRETOR.ERP.Common.Utils.Core;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -44,7 +45,7 @@ namespace SOLRETOR.ERP.UI.WinForm
 
             Kullanici kullanici;
             using (var m = new MasterUnitOfWork())
-                kullanici = m.GetKullanicilarRepository().FirstOrDefault(x => x.KullaniciAdi == teKullaniciAdi.Text && x.Sifre == teSifre.Text);
+                kullanici = m.GetKullanicilarRepository().FirstOrDefault(x => x.KullaniciAdi == teKullaniciAdi.Text && Cryptography.VerifyPassword(teSifre.Text, x.Sifre));
 
             if (kullanici == null)
             {

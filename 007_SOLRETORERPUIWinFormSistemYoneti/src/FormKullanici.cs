@@ -3,6 +3,7 @@ using SOLRETOR.ERP.Business;
 using SOLRETOR.ERP.Common.Entity.Data;
 using SOLRETOR.ERP.Common.Entity.Master;
 using SOLRETOR.ERP.Common.Utils;
+using SOLRETOR.ERP.Common.Utils.Core;
 using SOLRETOR.ERP.UI.WinForm.SistemYonetimi.Assets;
 using System;
 using System.Linq;
@@ -83,7 +84,7 @@ namespace SOLRETOR.ERP.UI.WinForm.SistemYonetimi.Forms
                 Kullanici item = new Kullanici()
                 {
                     KullaniciAdi = teKullaniciAdi.Text,
-                    Sifre = teSifre.Text,
+                    Sifre = Cryptography.HashPassword(teSifre.Text),
                     Ad = teAd.Text,
                     Soyad = teSoyad.Text,
                     Email = teEmail.Text,
@@ -111,6 +112,7 @@ namespace SOLRETOR.ERP.UI.WinForm.SistemYonetimi.Forms
             teAd.Text = _kullanici.Ad;
             teSoyad.Text = _kullanici.Soyad;
             teKullaniciAdi.Text = _kullanici.KullaniciAdi;
+            // The stored hash, not the password; saved unchanged it keeps the password.
             teSifre.Text = _kullanici.Sifre;
             teEmail.Text = _kullanici.Email;
             teTelefon.Text = _kullanici.TelefonNumarasi;
@@ -131,7 +133,7 @@ namespace SOLRETOR.ERP.UI.WinForm.SistemYonetimi.Forms
                 if (!Kontrol()) return;
 
                 _kullanici.KullaniciAdi = teKullaniciAdi.Text;
-                _kullanici.Sifre = teSifre.Text;
+                if (teSifre.Text != _kullanici.Sifre) _kullanici.Sifre = Cryptography.HashPassword(teSifre.Text);
                 _kullanici.Ad = teAd.Text;
                 _kullanici.Soyad = teSoyad.Text;
                 _kullanici.Email = teEmail.Text;

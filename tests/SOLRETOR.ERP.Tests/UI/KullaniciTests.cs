@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using SOLRETOR.ERP.Business.UnitOfWork;
 using SOLRETOR.ERP.Common.Utils;
+using SOLRETOR.ERP.Common.Utils.Core;
 using SOLRETOR.ERP.Tests.Data;
 using SOLRETOR.ERP.UI.WinForm.SistemYonetimi.Forms;
 using System.Linq;
@@ -51,8 +52,8 @@ namespace SOLRETOR.ERP.Tests.UI
             using (var uow = new MasterUnitOfWork())
             {
                 var k = uow.GetKullanicilarRepository().First(x => x.KullaniciAdi == "ayse");
-                Assert.Equal(new object[] { "1234", "Ayşe", "Yılmaz", "a@b.c", "555", ModulMenu.KasaIslemleri, 7, 25, true, true },
-                    new object[] { k.Sifre, k.Ad, k.Soyad, k.Email, k.TelefonNumarasi, k.Sayfa, k.DefaultCariKartId, k.DefaultKasaId, k.HizliKayit, k.Sevkedildi });
+                Assert.Equal(new object[] { true, "Ayşe", "Yılmaz", "a@b.c", "555", ModulMenu.KasaIslemleri, 7, 25, true, true },
+                    new object[] { Cryptography.VerifyPassword("1234", k.Sifre), k.Ad, k.Soyad, k.Email, k.TelefonNumarasi, k.Sayfa, k.DefaultCariKartId, k.DefaultKasaId, k.HizliKayit, k.Sevkedildi });
                 id = k.Id;
             }
 
@@ -60,7 +61,10 @@ namespace SOLRETOR.ERP.Tests.UI
             {
                 form.Show();
                 Assert.Equal("Ayşe", Ekran.Alan<TextEdit>(form, "teAd").Text);
+                var sifre = Ekran.Alan<TextEdit>(form, "teSifre").Text;
+                Assert.NotEqual("1234", sifre);
                 Doldur(form, "ayse", "Ayşegül", ModulMenu.Faturalar);
+                Ekran.Alan<TextEdit>(form, "teSifre").Text = sifre;
                 Ekran.Calistir(() => Ekran.Alan<SimpleButton>(form, "btnOk").PerformClick());
             }
 
@@ -69,6 +73,7 @@ namespace SOLRETOR.ERP.Tests.UI
                 var k = uow.GetKullanicilarRepository().First(x => x.Id == id);
                 Assert.Equal("Ayşegül", k.Ad);
                 Assert.Equal(ModulMenu.Faturalar, k.Sayfa);
+                Assert.True(Cryptography.VerifyPassword("1234", k.Sifre));
             }
         }
 

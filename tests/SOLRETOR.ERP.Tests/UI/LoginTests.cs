@@ -22,7 +22,7 @@ namespace SOLRETOR.ERP.Tests.UI
             Session.FirmaNumarasi = 0;
             using (var m = new MasterUnitOfWork())
             {
-                m.GetKullanicilarRepository().Insert(new Kullanici { KullaniciAdi = "veli", Sifre = "gizli", Ad = "Veli", Soyad = "Can", HizliKayit = true });
+                m.GetKullanicilarRepository().Insert(new Kullanici { KullaniciAdi = "veli", Sifre = SOLRETOR.ERP.Common.Utils.Core.Cryptography.HashPassword("gizli"), Ad = "Veli", Soyad = "Can", HizliKayit = true });
                 m.SaveChanges();
             }
             var login = new Login();
