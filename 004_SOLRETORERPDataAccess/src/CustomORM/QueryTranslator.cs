@@ -46,7 +46,7 @@ namespace SOLRETOR.ERP.DataAccess.CustomORM
             var allowedTypes = new Allowed().Properties();
 
             // entitynin alanlarını alır.
-            var properties = entity.GetType().GetProperties().Where(x => allowedTypes.Any(t => t == x.PropertyType)); // prop olabilecek widlar alinir
+            var properties = entity.GetType().GetProperties().Where(x => allowedTypes.Any(t => t.IsAssignableFrom(x.PropertyType))); // prop olabilecek widlar alinir
 
             object value;
             foreach (var item in properties)
@@ -73,10 +73,11 @@ namespace SOLRETOR.ERP.DataAccess.CustomORM
         {
             var id = string.Empty;
             var expressions = new List<string>();
+            var allowedTypes = new Allowed().Properties();
 
             // sorgu hazırlanırkenis sql ile 100% uyumlu oalcak sekilde
             // degiskenler alinir ve parametreler hazir olarak alinir.
-            foreach (var item in entity.GetType().GetProperties())
+            foreach (var item in entity.GetType().GetProperties().Where(x => allowedTypes.Any(t => t.IsAssignableFrom(x.PropertyType))))
             {
                 var value = item.GetValue(entity, null);
                 if (item.Name == "Id")

@@ -92,9 +92,9 @@ namespace SOLRETOR.ERP.DataAccess.Data
 
         public override int SaveChanges()
 		{
-            // Only BaseEntity entries in Deleted state are stamped. Added and modified ones keep
-            // whatever values callers set.
-            var baseEntities = this.ChangeTracker.Entries().Where(x => x.State == System.Data.Entity.EntityState.Deleted).Select(x => x.Entity).OfType<BaseEntity>();
+            // Only BaseEntity entries in Modified state are stamped. Added ones keep the insert
+            // stamp BaseEntity's constructor sets.
+            var baseEntities = this.ChangeTracker.Entries().Where(x => x.State == System.Data.Entity.EntityState.Modified).Select(x => x.Entity).OfType<BaseEntity>();
 
             foreach (var entity in baseEntities)
             {

@@ -1,5 +1,6 @@
 using SOLRETOR.ERP.Business;
 using SOLRETOR.ERP.Business.UnitOfWork;
+using SOLRETOR.ERP.Common.Entity;
 using SOLRETOR.ERP.Common.Entity.Master;
 using SOLRETOR.ERP.Common.Utils;
 using System.Linq;
@@ -50,6 +51,24 @@ namespace SOLRETOR.ERP.Tests.Data
             {
                 Assert.Equal("Adet", uow.GetBirimlerRepository().ToList().Single().Aciklama);
                 Assert.Equal("Merkez", uow.GetDepolarRepository().ToList().Single().Isyeri.Aciklama);
+            }
+        }
+
+        [Fact]
+        public void A_changed_record_is_stamped_with_the_change_date_and_user()
+        {
+            using (var uow = Veritabani.YeniFirma())
+            {
+                var birim = uow.GetBirimlerRepository().ToList().Single();
+                birim.Aciklama = "Tane";
+                uow.GetBirimlerRepository().Update(birim);
+                uow.SaveChanges();
+            }
+            using (var uow = new DataUnitOfWork(1))
+            {
+                var birim = uow.GetBirimlerRepository().ToList().Single();
+                Assert.NotNull(birim.DegistirilmeTarihi);
+                Assert.Equal(BaseEntity.USER_ID, birim.DegistirenKullaniciId);
             }
         }
     }

@@ -226,7 +226,7 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
                     {
                         PageSize = p.Int(defaultValue: null, storeType: "int"),
                         PageIndex = p.Int(defaultValue: null, storeType: "int"),
-                        TotalCount = p.Int(defaultValue: null, storeType: "int"),
+                        TotalCount = p.Int(defaultValue: null, storeType: "int", outParameter: true),
                         PagingEnable = p.Boolean(defaultValue: null),
                     },
                 body:
@@ -319,7 +319,7 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
                         QualityCheckId = @QualityCheckId,
                         UpdatedDate = GETDATE(),
                         UpdatedBy = @AuditUserId,
-						IsActive = 0
+						IsActive = 1
                     WHERE StationId = @StationId
                     AND IsActive = 1;"
             );
@@ -413,7 +413,7 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
                         JobId = @JobId,
                         UpdatedDate = GETDATE(),
                         UpdatedBy = @AuditUserId,
-						IsActive = 0
+						IsActive = 1
                     WHERE QualityCheckId = @QualityCheckId
                     AND IsActive = 1;"
             );
@@ -455,8 +455,8 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
         }
         
         /// <summary>
-        /// Procedures are dropped in exactly the reverse of the order Up defines them. A procedure
-        /// added to Up needs a matching drop here, in the mirrored position.
+        /// Procedures, then tables, are dropped in exactly the reverse of the order Up defines them.
+        /// A procedure or table added to Up needs a matching drop here, in the mirrored position.
         /// </summary>
         public override void Down()
         {
@@ -476,6 +476,11 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
             DropStoredProcedure("dbo.usp_UpdateUserInformation");
             DropStoredProcedure("dbo.usp_AddUser");
             DropStoredProcedure("dbo.usp_GetUsersByName");
+            DropTable("dbo.UserMaster");
+            DropTable("dbo.StationParameter");
+            DropTable("dbo.QualityCheckStation");
+            DropTable("dbo.QualityCheckCategory");
+            DropTable("dbo.QualityCheck");
         }
     }
 }

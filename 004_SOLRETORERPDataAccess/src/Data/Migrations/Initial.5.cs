@@ -216,6 +216,17 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
         
         public override void Down()
         {
+            this.DropTable("dbo.positions_lang");
+            this.DropTable("dbo.positions");
+            this.DropTable("dbo.appsystems_lang");
+            this.DropTable("dbo.appsystems");
+            this.DropTable("dbo.api_employee_lang");
+            this.DropTable("dbo.api_employee_job");
+            this.DropTable("dbo.api_employee");
+            this.DropTable("dbo.api_company_ownership_lang");
+            this.DropTable("dbo.api_company_ownership");
+            this.DropTable("dbo.api_company_lang");
+            this.DropTable("dbo.api_company");
         }
     }
 }

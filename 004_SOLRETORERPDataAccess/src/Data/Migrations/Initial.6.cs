@@ -38,7 +38,7 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
                 .ForeignKey("dbo.RD_01_BankaKart", t => t.BankaId)
                 .ForeignKey("dbo.RD_01_BankaHareketi", t => t.BankaHareketId)
                 .ForeignKey("dbo.CariHareket", t => t.CaprazHareketId)
-                .ForeignKey("dbo.FD_01_DepoKart", t => t.DepoId)
+                .ForeignKey("dbo.FD_01_Depo", t => t.DepoId)
                 .ForeignKey("dbo.FD_01_DepoHareketi", t => t.DepoHareketId)
                 .ForeignKey("dbo.RD_01_KasaKart", t => t.KasaId)
                 .ForeignKey("dbo.RD_01_KasaHareketi", t => t.KasaHareketId)
@@ -411,7 +411,7 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
             DropForeignKey("dbo.CariHareket", "KasaHareketId", "dbo.RD_01_KasaHareketi");
             DropForeignKey("dbo.CariHareket", "KasaId", "dbo.RD_01_KasaKart");
             DropForeignKey("dbo.CariHareket", "DepoHareketId", "dbo.FD_01_DepoHareketi");
-            DropForeignKey("dbo.CariHareket", "DepoId", "dbo.FD_01_DepoKart");
+            DropForeignKey("dbo.CariHareket", "DepoId", "dbo.FD_01_Depo");
             DropForeignKey("dbo.RD_01_KasaHareketi", "CaprazHareketId", "dbo.RD_01_KasaHareketi");
             DropForeignKey("dbo.RD_01_KasaHareketi", "CariHareketId", "dbo.CariHareket");
             DropForeignKey("dbo.RD_01_KasaHareketi", "CariId", "dbo.RD_01_CariKart");
@@ -420,7 +420,8 @@ namespace SOLRETOR.ERP.DataAccess.Data.Migrations
             DropForeignKey("dbo.CariHareket", "CaprazHareketId", "dbo.CariHareket");
             DropForeignKey("dbo.RD_01_KasaKart", "Para_ParaBirimiId", "dbo.RD_02_Para");
             DropForeignKey("dbo.RD_01_BankaKart", "Para_ParaBirimiId", "dbo.RD_02_Para");
-            DropForeignKey("dbo.RD_01_BankaKart", "Id", "dbo.RD_01_CariKart");
+            DropForeignKey("dbo.RD_01_BankaHareketi", "KasaHareketId", "dbo.RD_01_KasaHareketi");
+            DropForeignKey("dbo.RD_01_BankaHareketi", "KasaId", "dbo.RD_01_KasaKart");
             DropForeignKey("dbo.RD_01_BankaHareketi", "CariHareketId", "dbo.CariHareket");
             DropForeignKey("dbo.RD_01_BankaHareketi", "CariId", "dbo.RD_01_CariKart");
             DropForeignKey("dbo.RD_01_BankaHareketi", "BankaId", "dbo.RD_01_BankaKart");
