@@ -180,26 +180,26 @@ namespace SOLRETOR.ERP.UI.WinForm
 
         private void navBarItemAnaKayitlarBirimler_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            var form = new FormBirimler(FormOpenMode.Update);
-            form.ShowDialog();
+            using (var form = new FormBirimler(FormOpenMode.Update))
+                form.ShowDialog();
         }
 
         private void navBarItemAnaKayitlarBankalar_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            var form = new FormBankalar(FormOpenMode.Update);
-            form.ShowDialog();
+            using (var form = new FormBankalar(FormOpenMode.Update))
+                form.ShowDialog();
         }
 
         private void navBarItemAnaKayitlarIsyerleri_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            var form = new FormIsyerleri(FormOpenMode.Update);
-            form.ShowDialog();
+            using (var form = new FormIsyerleri(FormOpenMode.Update))
+                form.ShowDialog();
         }
 
         private void navBarItemAnaKayitlarKasalar_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            var form = new FormKasalar(FormOpenMode.Insert);
-            form.ShowDialog();
+            using (var form = new FormKasalar(FormOpenMode.Insert))
+                form.ShowDialog();
         }
 
         private void navBarItemAnaKayitlarNumaraSablonlari_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
@@ -223,12 +223,14 @@ namespace SOLRETOR.ERP.UI.WinForm
         void OpenModule(XtraForm form)
         {
             // Open tabs are matched by caption. If a page with this Text exists, it is selected
-            // and the new instance is not shown, so two forms with the same caption share one tab.
+            // and the new instance is disposed unshown, so two forms with the same caption share
+            // one tab.
             var sayfa = xtraTabbedMdiManager.Pages.FirstOrDefault(x => x.Text == form.Text);
 
             if (sayfa != null)
             {
                 xtraTabbedMdiManager.SelectedPage = sayfa;
+                form.Dispose();
             }
             else
             {

@@ -72,15 +72,16 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
         {
             var form = new FormFatura(FormOpenMode.Insert, FaturaTuru.SatisFaturasi);
             DialogResult result = form.ShowDialog();
+            form.Dispose();
             if (result == DialogResult.OK)
             {
                 LoadData();
 
-                // With quick sale on, a saved sale goes straight on to a new purchase invoice.
+                // With quick sale on, a saved sale goes straight on to a new sales invoice.
                 // This only happens when the sale dialog returned OK.
                 if (Session.HizliSatis == true)
                 {
-                    btnSatinalmaFaturasiEkle_ItemClick(sender, e);
+                    btnSatisFaturasiEkle_ItemClick(sender, e);
                 }
             }
         }
@@ -89,6 +90,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
         {
             var form = new FormFatura(FormOpenMode.Insert, FaturaTuru.AlisFaturasi);
             DialogResult result = form.ShowDialog();
+            form.Dispose();
             if (result == DialogResult.OK)
             {
                 LoadData();
@@ -106,6 +108,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
             // In update and view modes the type is read from the invoice, found by id.
             var form = new FormFatura(FormOpenMode.Update, Data.UnitOfWork.GetFaturalarRepository().First(x => x.Id == id).Tur, id);
             DialogResult result = form.ShowDialog();
+            form.Dispose();
             if (result == DialogResult.OK)
             {
                 LoadData();
@@ -169,6 +172,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
             // View mode only, so the grid is not reloaded afterwards.
             var form = new FormFatura(FormOpenMode.View, Data.UnitOfWork.GetFaturalarRepository().First(x => x.Id == id).Tur, id);
             DialogResult result = form.ShowDialog();
+            form.Dispose();
         }
 
         private void btnYazdir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -177,10 +181,9 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
             if (rows.Length == 0) return;
             int id = (int)gridView1.GetRowCellValue(rows[0], "Id");
             // The report gets the data set built for this one invoice.
-            DataSet ds = Data.UnitOfWork.GetFaturalarRepository().GetFaturaDataSet(id);
-
-            var form = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.Faturalar, ds);
-            form.ShowDialog();
+            using (DataSet ds = Data.UnitOfWork.GetFaturalarRepository().GetFaturaDataSet(id))
+            using (var form = new FormRaporListe(SOLRETOR.ERP.Common.Utils.Modul.Faturalar, ds))
+                form.ShowDialog();
         }
 
         private void gridControl1_DoubleClick(object sender, EventArgs e)

@@ -254,9 +254,16 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             fze.Aciklama = _fis.Aciklama;
             fze.Isyeri = _fis.Isyeri;
 
-            // There is no bank line for a transfer, so this is null in that case. It is used only
-            // in the deposit and withdrawal branches.
+            // There is no bank line for a transfer, so this is null in that case. For a deposit or
+            // withdrawal it takes the chosen account and the voucher's header, like the cash line.
             var bankaFisSatiri = Data.UnitOfWork.GetBankaHareketleriRepository().FirstOrDefault(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _fis.Id);
+            if (bankaFisSatiri != null) {
+                bankaFisSatiri.BankaHesabi = (BankaHesabi)beBankaHesabi.EditValue;
+                bankaFisSatiri.FisNumarasi = _fis.FisNumarasi;
+                bankaFisSatiri.Tarih = _fis.Tarih;
+                bankaFisSatiri.Aciklama = _fis.Aciklama;
+                bankaFisSatiri.Isyeri = _fis.Isyeri;
+            }
 
             if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
                 fze.Borc = Convert.ToDouble(seTutar.EditValue);
@@ -274,6 +281,13 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             }
             else if (_fis.Tur == KasaFisiTuru.KasadanKasayaTransfer) {
                 var fz = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.KasaFisi && x.ReferansId == _fis.Id).ElementAt(1);
+                // The target line takes the chosen target register, when one is shown, and the
+                // voucher's header.
+                fz.Kasa = (Kasa)cbKasaHedef.SelectedItem ?? fz.Kasa;
+                fz.FisNumarasi = _fis.FisNumarasi;
+                fz.Tarih = _fis.Tarih;
+                fz.Aciklama = _fis.Aciklama;
+                fz.Isyeri = _fis.Isyeri;
 
                 fze.Borc = 0;
                 fze.Alacak = Convert.ToDouble(seTutar.EditValue);

@@ -236,6 +236,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
         private void btnOk_Click_Update(object sender, EventArgs e)
         {
+            _fis.Tur = (StokFisiTuru)(byte)((EnumListItem)cbTur.SelectedItem).Value;
             _fis.FisNumarasi = teFisNumarasi.Text;
             _fis.Tarih = (DateTime)deTarih.EditValue;
             _fis.Aciklama = teAciklama.Text;
@@ -437,13 +438,12 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
             // Both quantity columns are visible only for a transfer. Then the out quantity drives
             // the total, e.g. 4 × 2.50 = 10.00. Typing a total of 12 sets the unit price to 12 / 4
-            // = 3. With a quantity of 0, the double division gives Infinity or NaN instead of
-            // throwing.
+            // = 3. With a quantity of 0 the unit price is left as it is.
             if (clmGirisMiktari.Visible && clmCikisMiktari.Visible)
             {
                 if (e.Column == clmTutar)
                 {
-                    gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, tutar / miktarCikis);
+                    gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, miktarCikis == 0 ? birimFiyat : tutar / miktarCikis);
                 }
                 else
                 {
@@ -457,7 +457,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
                 {
                     if (e.Column == clmTutar)
                     {
-                        gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, tutar / miktarGiris);
+                        gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, miktarGiris == 0 ? birimFiyat : tutar / miktarGiris);
                     }
                     else
                     {
@@ -468,7 +468,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
                 {
                     if (e.Column == clmTutar)
                     {
-                        gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, tutar / miktarCikis);
+                        gvHareketler.SetRowCellValue(e.RowHandle, clmBirimFiyati, miktarCikis == 0 ? birimFiyat : tutar / miktarCikis);
                     }
                     else
                     {

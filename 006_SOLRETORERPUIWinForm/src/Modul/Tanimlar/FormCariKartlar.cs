@@ -169,10 +169,10 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
                 var curItem = Data.UnitOfWork.GetCariKartlarRepository().FirstOrDefault(selectedId);
                 Data.UnitOfWork.GetCariKartlarRepository().Delete(curItem);
                 // Deleting one card must affect exactly one row. Any other count shows an error
-                // and leaves the grid unchanged.
+                // and leaves the grid unchanged. A picker stays open, as no card has been chosen.
                 if (Data.UnitOfWork.SaveChanges() == 1)
                 {
-                    DialogResult = DialogResult.OK;
+                    if (_formOpenMode != FormOpenMode.Select) DialogResult = DialogResult.OK;
                     LoadData();
                 }
                 else

@@ -141,10 +141,10 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
                 _stok.Tur = StokTuru.Malzeme;
                 _stok.Kod = teKod.Text;
                 _stok.Aciklama = teAciklama.Text;
-                // The values are parsed with the current culture. A value that does not parse
-                // throws here, before anything is saved.
-                _stok.KDVAlis = Double.Parse(teKDVAlis.EditValue.ToString());
-                _stok.KDVSatis = Double.Parse(teKDVSatis.EditValue.ToString());
+                // The values are parsed with the current culture, and no value (null) gives 0. A
+                // value that does not parse throws here, before anything is saved.
+                _stok.KDVAlis = Convert.ToDouble(teKDVAlis.EditValue);
+                _stok.KDVSatis = Convert.ToDouble(teKDVSatis.EditValue);
                 _stok.TartiliBarkod = teTartiliBarkod.Text;
                 // A multiplier is stored only when its unit is set. For example, with Birim2
                 // cleared and seCarpan2 showing 12, Carpan2 is saved as null.
@@ -213,8 +213,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
                 _stok.Tur = StokTuru.Malzeme;
                 _stok.Kod = teKod.Text;
                 _stok.Aciklama = teAciklama.Text;
-                _stok.KDVAlis = Double.Parse(teKDVAlis.EditValue.ToString());
-                _stok.KDVSatis = Double.Parse(teKDVSatis.EditValue.ToString());
+                _stok.KDVAlis = Convert.ToDouble(teKDVAlis.EditValue);
+                _stok.KDVSatis = Convert.ToDouble(teKDVSatis.EditValue);
                 _stok.TartiliBarkod = teTartiliBarkod.Text;
                 _stok.Carpan2 = _stok.Birim2 != null ? Convert.ToDouble(seCarpan2.Value) : (double?)null;
                 _stok.Carpan3 = _stok.Birim3 != null ? Convert.ToDouble(seCarpan3.Value) : (double?)null;

@@ -6,6 +6,7 @@ using SOLRETOR.ERP.Business.UnitOfWork;
 using SOLRETOR.ERP.Common.Entity.Data;
 using SOLRETOR.ERP.Common.Utils;
 using SOLRETOR.ERP.Common.View.Data;
+using SOLRETOR.ERP.Tests.Data;
 using SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri;
 using SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit;
 using SOLRETOR.ERP.UI.WinForm.Modul.Diger.Rapor;
@@ -149,6 +150,27 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
         }
 
         [Fact]
+        public void A_slip_of_two_lines_shows_its_line_count_and_the_simple_form_does_not_stay_open()
+        {
+            using (var uow = new DataUnitOfWork(1))
+            {
+                var cari = Kart.Cari(uow, "C1", "Alfa");
+                var fis = new CariHesapFisi { Tur = CariHesapFisTuru.BorcDekontu, FisNumarasi = "0000000001", Tarih = DateTime.Today, Isyeri = uow.GetIsyerleriRepository().First() };
+                uow.GetCariHesapFisleriRepository().AddWithTransaction(fis, new[] { new CariHesapHareketi { CariKart = cari, Borc = 100 }, new CariHesapHareketi { CariKart = cari, Borc = 50 } });
+            }
+
+            var acikKaldi = false;
+            using (var fisler = new FormCariHesapFisleriHareketler())
+            {
+                fisler.Show();
+                Ekran.Alan<GridView>(fisler, "gridView1").FocusedRowHandle = 0;
+                Tikla(fisler, "btnDuzenle", f => { acikKaldi = true; f.Close(); });
+            }
+            Assert.Contains("2 adet satır", Ekran.Mesajlar.Single());
+            Assert.False(acikKaldi);
+        }
+
+        [Fact]
         public void A_card_with_movements_is_not_deleted()
         {
             KartEkle("Ahmet Usta");
@@ -162,6 +184,19 @@ namespace SOLRETOR.ERP.Tests.UI.Cari
             }
             using (var uow = new DataUnitOfWork(1))
                 Assert.NotNull(uow.GetCariKartlarRepository().FirstOrDefault(x => x.Aciklama == "Ahmet Usta"));
+        }
+
+        [Fact]
+        public void A_card_deleted_in_the_picker_is_not_returned_as_chosen()
+        {
+            using (var uow = new DataUnitOfWork(1)) Kart.Cari(uow, "C1", "Alfa");
+
+            var sonuc = DialogResult.None;
+            using (var secici = new FormCariKartlar(FormOpenMode.Select))
+                Ekran.Calistir(() => sonuc = secici.ShowDialog(), f => { Tikla(f, "btnCariKartSil"); f.Close(); });
+            Assert.Equal(DialogResult.Cancel, sonuc);
+            using (var uow = new DataUnitOfWork(1))
+                Assert.Empty(uow.GetCariKartlarRepository().ToList());
         }
 
         [Fact]

@@ -62,6 +62,7 @@ namespace SOLRETOR.ERP.Tests.UI.Faturalar
             gv.FocusedRowHandle = gv.RowCount;
             Ekran.Calistir(() => Cagir(form, "beStokKod_ButtonClick", null, null), f =>
             {
+                if (f == form) return;
                 var stoklar = Ekran.Alan<GridView>(f, "gridView1");
                 stoklar.FocusedRowHandle = Enumerable.Range(0, stoklar.RowCount).Single(i => ((StokView)stoklar.GetRow(i)).Id == _stok.Id);
                 Ekran.Alan<SimpleButton>(f, "btnSec").PerformClick();
@@ -191,6 +192,27 @@ namespace SOLRETOR.ERP.Tests.UI.Faturalar
                 Assert.Empty(uow.GetCariHesapHareketleriRepository().ToList());
                 Assert.Empty(uow.GetKasaHareketleriRepository().ToList());
             }
+        }
+
+        [Fact]
+        public void With_quick_sale_on_a_saved_sale_goes_on_to_a_new_sale()
+        {
+            Hazirla(true);
+            Session.HizliSatis = true;
+            var turler = new System.Collections.Generic.List<FaturaTuru>();
+            using (var liste = new FormFaturalarHareketler())
+            {
+                liste.Show();
+                Ekran.Calistir(() => Ekran.Alan<BarButtonItem>(liste, "btnSatisFaturasiEkle").PerformClick(), f =>
+                {
+                    if (!(f is FormFatura)) return;
+                    turler.Add(Ekran.Alan<FaturaTuru>(f, "_faturaTuru"));
+                    if (turler.Count > 1) { f.Close(); return; }
+                    SatirEkle(f, false, 1, 10);
+                    Ekran.Alan<SimpleButton>(f, "btnOk").PerformClick();
+                });
+            }
+            Assert.Equal("SatisFaturasi SatisFaturasi", string.Join(" ", turler));
         }
 
         [Fact]

@@ -106,7 +106,7 @@ namespace SOLRETOR.ERP.Tests.UI.Fisler
         #endregion
 
         [Fact]
-        public void An_entry_slip_shows_in_the_list_and_raises_the_stock_and_its_change_follows()
+        public void An_entry_slip_shows_in_the_list_and_raises_the_stock_and_its_change_of_type_and_quantity_follows()
         {
             Ekran.Oturum();
             int stokId;
@@ -132,10 +132,25 @@ namespace SOLRETOR.ERP.Tests.UI.Fisler
                 view.FocusedRowHandle = 0;
                 Ekran.Calistir(() => Tikla(liste, "btnDuzenle"), form =>
                 {
+                    TurSec(form, StokFisiTuru.DevirFisi);
                     Yaz(form, "clmGirisMiktari", 0, "7");
                     Kaydet(form);
                 });
                 Assert.Equal(7, StokMiktari(stokId));
+                Assert.Equal(StokFisiTuru.DevirFisi.ToDisplayString(), view.GetRowCellValue(0, "Tur"));
+            }
+        }
+
+        [Fact]
+        public void A_total_typed_before_the_quantity_leaves_the_unit_price_as_it_is()
+        {
+            Ekran.Oturum();
+            using (var form = new FormStokHareketi(FormOpenMode.Insert))
+            {
+                form.Show();
+                TurSec(form, StokFisiTuru.SayimFazlasiFisi);
+                Yaz(form, "clmTutar", 0, "100");
+                Assert.Equal(0, ((System.ComponentModel.BindingList<StokHareketi>)Ekran.Alan<GridControl>(form, "gcHareketler").DataSource).Single().BirimFiyati);
             }
         }
 
@@ -187,17 +202,20 @@ namespace SOLRETOR.ERP.Tests.UI.Fisler
         }
 
         [Fact]
-        public void A_transfer_between_registers_moves_the_balance_and_its_deletion_restores_it()
+        public void A_transfer_between_registers_moves_the_balance_follows_a_new_target_and_its_deletion_restores_it()
         {
             Ekran.Oturum();
-            int a, b;
+            int a, b, c;
             using (var uow = new DataUnitOfWork(1))
             {
                 var kasaB = new Kasa { Kod = "02", Aciklama = "Şube Kasa" };
+                var kasaC = new Kasa { Kod = "03", Aciklama = "Depo Kasa" };
                 uow.GetKasalarRepository().Insert(kasaB);
+                uow.GetKasalarRepository().Insert(kasaC);
                 uow.SaveChanges();
                 a = uow.GetKasalarRepository().First(x => x.Kod == "01").Id;
                 b = kasaB.Id;
+                c = kasaC.Id;
             }
 
             var kasalar = new FormKasaIslemleriKasalar();
@@ -218,22 +236,34 @@ namespace SOLRETOR.ERP.Tests.UI.Fisler
                 Assert.Equal(new[] { -100d, 100d }, KasaBakiyeleri(a, b));
 
                 Ekran.Alan<GridView>(liste, "gridView1").FocusedRowHandle = 0;
+                Ekran.Calistir(() => Tikla(liste, "btnDuzenle"), form =>
+                {
+                    Ekran.Alan<ComboBoxEdit>(form, "cbKasaHedef").SelectComboBox<Kasa>(c);
+                    Ekran.Alan<TextEdit>(form, "teAciklama").Text = "Değişti";
+                    Kaydet(form);
+                });
+                Assert.Equal(new[] { -100d, 0d, 100d }, KasaBakiyeleri(a, b, c));
+                using (var uow = new DataUnitOfWork(1))
+                    Assert.All(uow.GetKasaHareketleriRepository().ToList(), x => Assert.Equal("Değişti", x.Aciklama));
+
+                Ekran.Alan<GridView>(liste, "gridView1").FocusedRowHandle = 0;
                 Ekran.Calistir(() => Tikla(liste, "btnSil"));
                 Assert.Contains("silmek istediğinize emin misiniz", Ekran.Mesajlar.Single());
                 Assert.Equal(0, Ekran.Alan<GridView>(liste, "gridView1").RowCount);
-                Assert.Equal(new[] { 0d, 0d }, KasaBakiyeleri(a, b));
+                Assert.Equal(new[] { 0d, 0d, 0d }, KasaBakiyeleri(a, b, c));
             }
         }
 
         [Fact]
-        public void A_deposit_to_a_picked_bank_account_makes_its_bank_movement()
+        public void A_deposit_to_a_picked_bank_account_makes_its_bank_movement_and_a_change_of_account_follows()
         {
             Ekran.Oturum();
-            int kasaId, hesapId;
+            int kasaId, hesapId, hesap2Id;
             using (var uow = new DataUnitOfWork(1))
             {
                 kasaId = uow.GetKasalarRepository().First().Id;
                 hesapId = Kart.Hesap(uow, "H1").Id;
+                hesap2Id = Kart.Hesap(uow, "H2").Id;
             }
 
             using (var form = new FormKasaHareketi(FormOpenMode.Insert, kasaId))
@@ -255,6 +285,20 @@ namespace SOLRETOR.ERP.Tests.UI.Fisler
                 Assert.Equal(50, hareket.Bakiye);
             }
             Assert.Equal(new[] { -50d }, KasaBakiyeleri(kasaId));
+
+            using (var form = new FormKasaHareketi(FormOpenMode.Update, kasaId, SOLRETOR.ERP.UI.WinForm.Data.UnitOfWork.GetKasaFisleriRepository().ToList().Single().Id))
+            {
+                form.Show();
+                var dugme = Ekran.Alan<ButtonEdit>(form, "beBankaHesabi").Controls.OfType<Button>().Single();
+                Ekran.Calistir(() => dugme.PerformClick(), secici => Sec<FormBankalar>(secici, "gridViewHesap", "btnSec", hesap2Id));
+                Ekran.Alan<TextEdit>(form, "teAciklama").Text = "Değişti";
+                Kaydet(form);
+            }
+            using (var uow = new DataUnitOfWork(1))
+            {
+                var hareket = uow.GetBankaHareketleriRepository().ToList().Single();
+                Assert.Equal(new object[] { hesap2Id, "Değişti" }, new object[] { hareket.BankaHesabiId, hareket.Aciklama });
+            }
         }
 
         [Fact]

@@ -110,6 +110,21 @@ namespace SOLRETOR.ERP.Tests.UI.Tanimlar
         }
 
         [Fact]
+        public void A_stock_card_with_its_purchase_VAT_left_empty_is_saved_with_0()
+        {
+            using (var form = new FormStok(FormOpenMode.Insert))
+            {
+                form.Show();
+                Yaz(form, "S002", "Armut");
+                Ekran.Alan<TextEdit>(form, "teKDVAlis").EditValue = null;
+                Ekran.Calistir(() => Bas(form, "btnOK"));
+            }
+
+            using (var uow = new DataUnitOfWork(1))
+                Assert.Equal(0, uow.GetStoklarRepository().First(x => x.Kod == "S002").KDVAlis);
+        }
+
+        [Fact]
         public void A_bank_is_saved_with_its_account_and_the_account_is_picked()
         {
             using (var form = new FormBankalar(FormOpenMode.Update))

@@ -80,11 +80,11 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
                 x => x.Modul == CariHesapHareketiModul.CariHesapFisi &&
                      x.ReferansId == _cariHesapFisi.Id);
 
-            // Only vouchers with exactly one line can be edited here; any other count closes the
-            // dialog and shows the count.
+            // Only vouchers with exactly one line can be edited here; any other count shows the
+            // count and closes the dialog as soon as it loads.
             if (satirlar.Count != 1)
             {
-                Close();
+                Load += (s, e) => Close();
                 XtraMessageBox.Show(string.Format("{0} fişine ait {1} adet satır bulunuyor.\nCari Hesap Fişleri modülünden düzenleyebilirsiniz.",
                     _cariHesapFisi.FisNumarasi, satirlar.Count), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -275,6 +275,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
                 SelectedCariKart = frm.SelectedRow;
                 beCariKart.Text = SelectedCariKart.Aciklama;
             }
+            frm.Dispose();
         }
 
         private void cbTur_SelectedIndexChanged(object sender, EventArgs e)
