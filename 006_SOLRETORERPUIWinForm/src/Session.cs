@@ -11,7 +11,7 @@ namespace SOLRETOR.ERP.UI.WinForm
         public static string Soyad { get; set; }
         public static int FirmaNumarasi { get; set; }
         /// <summary>
-        /// The user's HizliKayit: a sales invoice is followed by its purchase invoice.
+        /// The user's HizliKayit: a saved sales invoice is followed by a new one.
         /// </summary>
         public static bool HizliSatis { get; set; }
     }

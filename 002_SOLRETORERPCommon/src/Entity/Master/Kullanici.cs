@@ -40,7 +40,7 @@ namespace SOLRETOR.ERP.Common.Entity.Master
         public int? DefaultCariKartId { get; set; }
         public int? DefaultKasaId { get; set; }
         /// <summary>
-        /// Hızlı kayıt: a sale is followed by its purchase invoice.
+        /// Hızlı kayıt: a saved sale is followed by a new sale.
         /// </summary>
         public bool HizliKayit { get; set; }
         /// <summary>
