@@ -1,5 +1,4 @@
 using System.Data.Entity.Migrations;
-using System.Data.Entity.Migrations.Infrastructure;
 using SOLRETOR.ERP.DataAccess.Data.Migrations;
 using SOLRETOR.ERP.Common.Entity.Data;
 namespace SOLRETOR.ERP.Business
@@ -18,7 +17,6 @@ namespace SOLRETOR.ERP.Business
             var migrator = new DbMigrator(config);
 
             migrator.Update();
-            MigratorScriptingDecorator decorator = new MigratorScriptingDecorator(migrator);
         }
 
     }
