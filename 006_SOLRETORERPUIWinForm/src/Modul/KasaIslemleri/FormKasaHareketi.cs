@@ -115,8 +115,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
                 case KasaFisiTuru.BankayaYatirilan:
                 case KasaFisiTuru.BankadanCekilen:
                     // Update and View modes both require a voucher id, so _id.Value is set here.
-                    var bankaFisSatiri = Data.UnitOfWork.GetBankaHareketleriRepository().First(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _id.Value);
-                    beBankaHesabi.EditValue = bankaFisSatiri.BankaHesabi;
+                    var bankaHareketi = Data.UnitOfWork.GetBankaHareketleriRepository().First(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _id.Value);
+                    beBankaHesabi.EditValue = bankaHareketi.BankaHesabi;
                     break;
 
                 case KasaFisiTuru.KasadanKasayaTransfer:
@@ -151,8 +151,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             _fis.Tarih = (DateTime)deTarih.EditValue;
             _fis.Aciklama = teAciklama.Text;
             _fis.Isyeri = (Isyeri)cbIsyeri.SelectedItem;
-            // The enum is cast through byte because its values are stored as bytes.
-            _fis.Tur = (KasaFisiTuru)(byte)((EnumListItem)cbTur.SelectedItem).Value;
+            _fis.Tur = (KasaFisiTuru)((EnumListItem)cbTur.SelectedItem).Value;
 
             // Voucher numbers must be unique. This check runs only on insert.
             var mevcutFis = Data.UnitOfWork.GetKasaFisleriRepository().FirstOrDefault(x => x.FisNumarasi == _fis.FisNumarasi);
@@ -162,7 +161,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             }
 
             // This is the cash line of the register the form was opened for.
-            KasaHareketi fze = new KasaHareketi() {
+            KasaHareketi kasaHareketi = new KasaHareketi() {
                 Modul = KasaHareketiModul.KasaFisi,
                 Tur = (Byte)_fis.Tur,
                 FisNumarasi = _fis.FisNumarasi,
@@ -173,7 +172,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             };
 
             // This is the cash line of the target register, used only for a transfer.
-            KasaHareketi fz = new KasaHareketi() {
+            KasaHareketi kasaHareketiHedef = new KasaHareketi() {
                 Modul = KasaHareketiModul.KasaFisi,
                 Tur = (Byte)_fis.Tur,
                 FisNumarasi = _fis.FisNumarasi,
@@ -185,7 +184,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
             // The bank line is built for every type but is passed on only for deposit and
             // withdrawal.
-            BankaHareketi bankaFisSatiri = new BankaHareketi() {
+            BankaHareketi bankaHareketi = new BankaHareketi() {
                 Modul = BankaHareketiModul.KasaFisi,
                 Tur = (Byte)_fis.Tur,
                 FisNumarasi = _fis.FisNumarasi,
@@ -201,31 +200,31 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
             // For a withdrawal from the bank, the register gets the amount as Borc and the bank
             // account gets it as Alacak; a deposit books it the other way round.
             if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
-                fze.Borc = Convert.ToDouble(seTutar.EditValue);
-                fze.Alacak = 0;
+                kasaHareketi.Borc = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketi.Alacak = 0;
 
-                bankaFisSatiri.Borc = 0;
-                bankaFisSatiri.Alacak = Convert.ToDouble(seTutar.EditValue);
+                bankaHareketi.Borc = 0;
+                bankaHareketi.Alacak = Convert.ToDouble(seTutar.EditValue);
 
-                durum = _kasaFisleriRepository.AddWithTransaction(_fis, fze, bankaFisSatiri);
+                durum = _kasaFisleriRepository.AddWithTransaction(_fis, kasaHareketi, bankaHareketi);
             }
             else if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
-                fze.Borc = 0;
-                fze.Alacak = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketi.Borc = 0;
+                kasaHareketi.Alacak = Convert.ToDouble(seTutar.EditValue);
 
-                bankaFisSatiri.Borc = Convert.ToDouble(seTutar.EditValue);
-                bankaFisSatiri.Alacak = 0;
+                bankaHareketi.Borc = Convert.ToDouble(seTutar.EditValue);
+                bankaHareketi.Alacak = 0;
 
-                durum = _kasaFisleriRepository.AddWithTransaction(_fis, fze, bankaFisSatiri);
+                durum = _kasaFisleriRepository.AddWithTransaction(_fis, kasaHareketi, bankaHareketi);
             }
             else if (_fis.Tur == KasaFisiTuru.KasadanKasayaTransfer) {
-                fze.Borc = 0;
-                fze.Alacak = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketi.Borc = 0;
+                kasaHareketi.Alacak = Convert.ToDouble(seTutar.EditValue);
 
-                fz.Borc = Convert.ToDouble(seTutar.EditValue);
-                fz.Alacak = 0;
+                kasaHareketiHedef.Borc = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketiHedef.Alacak = 0;
 
-                durum = _kasaFisleriRepository.AddWithTransaction(_fis, fze, fz);
+                durum = _kasaFisleriRepository.AddWithTransaction(_fis, kasaHareketi, kasaHareketiHedef);
             }
             else {
                 throw new NotImplementedException(_fis.Tur.ToDisplayString() + " fiş türü için durum tanımlanmamış.");
@@ -248,52 +247,52 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
 
             // The first cash line of the voucher is the source register's line, matching the order
             // used on insert.
-            var fze = Data.UnitOfWork.GetKasaHareketleriRepository().First(x => x.Modul == KasaHareketiModul.KasaFisi && x.ReferansId == _fis.Id);
-            fze.FisNumarasi = _fis.FisNumarasi;
-            fze.Tarih = _fis.Tarih;
-            fze.Aciklama = _fis.Aciklama;
-            fze.Isyeri = _fis.Isyeri;
+            var kasaHareketi = Data.UnitOfWork.GetKasaHareketleriRepository().First(x => x.Modul == KasaHareketiModul.KasaFisi && x.ReferansId == _fis.Id);
+            kasaHareketi.FisNumarasi = _fis.FisNumarasi;
+            kasaHareketi.Tarih = _fis.Tarih;
+            kasaHareketi.Aciklama = _fis.Aciklama;
+            kasaHareketi.Isyeri = _fis.Isyeri;
 
             // There is no bank line for a transfer, so this is null in that case. For a deposit or
             // withdrawal it takes the chosen account and the voucher's header, like the cash line.
-            var bankaFisSatiri = Data.UnitOfWork.GetBankaHareketleriRepository().FirstOrDefault(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _fis.Id);
-            if (bankaFisSatiri != null) {
-                bankaFisSatiri.BankaHesabi = (BankaHesabi)beBankaHesabi.EditValue;
-                bankaFisSatiri.FisNumarasi = _fis.FisNumarasi;
-                bankaFisSatiri.Tarih = _fis.Tarih;
-                bankaFisSatiri.Aciklama = _fis.Aciklama;
-                bankaFisSatiri.Isyeri = _fis.Isyeri;
+            var bankaHareketi = Data.UnitOfWork.GetBankaHareketleriRepository().FirstOrDefault(x => x.Modul == BankaHareketiModul.KasaFisi && x.ReferansId == _fis.Id);
+            if (bankaHareketi != null) {
+                bankaHareketi.BankaHesabi = (BankaHesabi)beBankaHesabi.EditValue;
+                bankaHareketi.FisNumarasi = _fis.FisNumarasi;
+                bankaHareketi.Tarih = _fis.Tarih;
+                bankaHareketi.Aciklama = _fis.Aciklama;
+                bankaHareketi.Isyeri = _fis.Isyeri;
             }
 
             if (_fis.Tur == KasaFisiTuru.BankadanCekilen) {
-                fze.Borc = Convert.ToDouble(seTutar.EditValue);
-                fze.Alacak = 0;
+                kasaHareketi.Borc = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketi.Alacak = 0;
 
-                bankaFisSatiri.Borc = 0;
-                bankaFisSatiri.Alacak = Convert.ToDouble(seTutar.EditValue);
+                bankaHareketi.Borc = 0;
+                bankaHareketi.Alacak = Convert.ToDouble(seTutar.EditValue);
             }
             else if (_fis.Tur == KasaFisiTuru.BankayaYatirilan) {
-                fze.Borc = 0;
-                fze.Alacak = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketi.Borc = 0;
+                kasaHareketi.Alacak = Convert.ToDouble(seTutar.EditValue);
 
-                bankaFisSatiri.Borc = Convert.ToDouble(seTutar.EditValue);
-                bankaFisSatiri.Alacak = 0;
+                bankaHareketi.Borc = Convert.ToDouble(seTutar.EditValue);
+                bankaHareketi.Alacak = 0;
             }
             else if (_fis.Tur == KasaFisiTuru.KasadanKasayaTransfer) {
-                var fz = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.KasaFisi && x.ReferansId == _fis.Id).ElementAt(1);
+                var kasaHareketiHedef = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.KasaFisi && x.ReferansId == _fis.Id).ElementAt(1);
                 // The target line takes the chosen target register, when one is shown, and the
                 // voucher's header.
-                fz.Kasa = (Kasa)cbKasaHedef.SelectedItem ?? fz.Kasa;
-                fz.FisNumarasi = _fis.FisNumarasi;
-                fz.Tarih = _fis.Tarih;
-                fz.Aciklama = _fis.Aciklama;
-                fz.Isyeri = _fis.Isyeri;
+                kasaHareketiHedef.Kasa = (Kasa)cbKasaHedef.SelectedItem ?? kasaHareketiHedef.Kasa;
+                kasaHareketiHedef.FisNumarasi = _fis.FisNumarasi;
+                kasaHareketiHedef.Tarih = _fis.Tarih;
+                kasaHareketiHedef.Aciklama = _fis.Aciklama;
+                kasaHareketiHedef.Isyeri = _fis.Isyeri;
 
-                fze.Borc = 0;
-                fze.Alacak = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketi.Borc = 0;
+                kasaHareketi.Alacak = Convert.ToDouble(seTutar.EditValue);
 
-                fz.Borc = Convert.ToDouble(seTutar.EditValue);
-                fz.Alacak = 0;
+                kasaHareketiHedef.Borc = Convert.ToDouble(seTutar.EditValue);
+                kasaHareketiHedef.Alacak = 0;
             }
 
             // Every line changed above comes from the same unit of work, so one SaveChanges writes
@@ -309,7 +308,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.KasaIslemleri {
         }
 
         private void cbTur_SelectedIndexChanged(Object sender, EventArgs e) {
-            var tur = (KasaFisiTuru)(byte)((EnumListItem)cbTur.SelectedItem).Value;
+            var tur = (KasaFisiTuru)((EnumListItem)cbTur.SelectedItem).Value;
             // The title shows both the open mode and the voucher type.
             this.Text = _formOpenMode.ToDisplayString() + " - " + tur.ToDisplayString();
 
