@@ -139,20 +139,20 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
 
             // Exactly one side carries the amount: a 250 debit note gives Borc 250 and Alacak 0, a
             // 250 collection gives Borc 0 and Alacak 250.
-            var borcAlacak = turu == CariHesapFisTuru.BorcDekontu ? (double)seTutar.Value : 0;
-            var alacakBorc = turu == CariHesapFisTuru.NakitTahsilat    ? (double)seTutar.Value : 0;
+            var borc = turu == CariHesapFisTuru.BorcDekontu ? (double)seTutar.Value : 0;
+            var alacak = turu == CariHesapFisTuru.NakitTahsilat    ? (double)seTutar.Value : 0;
 
-            var fz = new CariHesapHareketi
+            var satir = new CariHesapHareketi
             {
                 CariKartId = SelectedCariKart.Id,
-                Borc        = borcAlacak,
-                Alacak      = alacakBorc,
+                Borc        = borc,
+                Alacak      = alacak,
                 Aciklama    = teAciklama.Text
             };
 
             // The voucher and its line are added together; a result of 0 is treated as failure and
             // the dialog stays open.
-            var opr = Data.UnitOfWork.GetCariHesapFisleriRepository().AddWithTransaction(fis, new[] { fz });
+            var opr = Data.UnitOfWork.GetCariHesapFisleriRepository().AddWithTransaction(fis, new[] { satir });
 
             if (opr != 0)
             {
@@ -186,21 +186,21 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
             _cariHesapFisi.Kasa = kasa;
             _cariHesapFisi.Aciklama = teAciklama.Text;
 
-            var borcAlacak  = turu == CariHesapFisTuru.BorcDekontu ? (double) seTutar.Value : 0;
-            var alacakBorc  = turu == CariHesapFisTuru.NakitTahsilat    ? (double) seTutar.Value : 0;
+            var borc  = turu == CariHesapFisTuru.BorcDekontu ? (double) seTutar.Value : 0;
+            var alacak  = turu == CariHesapFisTuru.NakitTahsilat    ? (double) seTutar.Value : 0;
             // The single line checked on load is fetched again and updated in place.
-            var fz          = Data.UnitOfWork.GetCariHesapHareketleriRepository().First(x => x.Modul == CariHesapHareketiModul.CariHesapFisi 
+            var satir          = Data.UnitOfWork.GetCariHesapHareketleriRepository().First(x => x.Modul == CariHesapHareketiModul.CariHesapFisi 
                                                                                            && x.ReferansId == _cariHesapFisi.Id);
 
             // The customer may have been changed with the beCariKart button.
-            fz.CariKartId  = SelectedCariKart.Id;
-            fz.Borc     = borcAlacak;
-            fz.Alacak   = alacakBorc;
-            fz.Aciklama = teAciklama.Text;
-            fz.Tur = ((byte) _cariHesapFisi.Tur);
-            fz.Tarih = _cariHesapFisi.Tarih;
-            fz.Isyeri = _cariHesapFisi.Isyeri;
-            fz.Kasa = _cariHesapFisi.Kasa;
+            satir.CariKartId  = SelectedCariKart.Id;
+            satir.Borc     = borc;
+            satir.Alacak   = alacak;
+            satir.Aciklama = teAciklama.Text;
+            satir.Tur = ((byte) _cariHesapFisi.Tur);
+            satir.Tarih = _cariHesapFisi.Tarih;
+            satir.Isyeri = _cariHesapFisi.Isyeri;
+            satir.Kasa = _cariHesapFisi.Kasa;
 
             var kh = Data.UnitOfWork.GetKasaHareketleriRepository().
                 FirstOrDefault(x => x.Modul == KasaHareketiModul.CariHesapFisi && x.ReferansId == _cariHesapFisi.Id);
@@ -221,7 +221,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
                     kh.Kasa = _cariHesapFisi.Kasa;
                     // The cash box is debited with what the customer is credited; a collection of
                     // 150 gives the line Alacak 150 and the cash entry Borc 150.
-                    kh.Borc = fz.Alacak;
+                    kh.Borc = satir.Alacak;
                 }
             }
             else
@@ -237,8 +237,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.CariHesapFisleri.Basit
                         Tur = ((byte)_cariHesapFisi.Tur),
                         FisNumarasi = _cariHesapFisi.FisNumarasi,
                         Tarih = _cariHesapFisi.Tarih,
-                        Borc = fz.Alacak,
-                        Aciklama = fz.Aciklama,
+                        Borc = satir.Alacak,
+                        Aciklama = satir.Aciklama,
                         Isyeri = _cariHesapFisi.Isyeri,
                         Kasa = _cariHesapFisi.Kasa
                     };
