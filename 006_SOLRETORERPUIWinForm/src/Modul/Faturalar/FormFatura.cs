@@ -300,7 +300,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
             _fatura.CariKart = _cariKart;
             _fatura.Depo = depo;
             _fatura.Kasa = cbKasa.SelectedItem as Kasa;
-            _fatura.Durum = (FaturaDurumu)(byte)((EnumListItem)cbDurum.SelectedItem).Value;
+            _fatura.Durum = (FaturaDurumu)((EnumListItem)cbDurum.SelectedItem).Value;
             _fatura.SevkTarihi = (DateTime?)deSevkTarihi.EditValue;
             _fatura.Aciklama = teAciklama.Text;
 

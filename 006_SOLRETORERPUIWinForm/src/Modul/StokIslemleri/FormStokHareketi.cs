@@ -161,7 +161,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
         private void btnOk_Click_Insert(object sender, EventArgs e)
         {
-            _fis.Tur = (StokFisiTuru)(byte)((EnumListItem)cbTur.SelectedItem).Value;
+            _fis.Tur = (StokFisiTuru)((EnumListItem)cbTur.SelectedItem).Value;
             _fis.FisNumarasi = teFisNumarasi.Text;
             _fis.Tarih = (DateTime)deTarih.EditValue;
             _fis.Aciklama = teAciklama.Text;
@@ -236,7 +236,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
         private void btnOk_Click_Update(object sender, EventArgs e)
         {
-            _fis.Tur = (StokFisiTuru)(byte)((EnumListItem)cbTur.SelectedItem).Value;
+            _fis.Tur = (StokFisiTuru)((EnumListItem)cbTur.SelectedItem).Value;
             _fis.FisNumarasi = teFisNumarasi.Text;
             _fis.Tarih = (DateTime)deTarih.EditValue;
             _fis.Aciklama = teAciklama.Text;
@@ -344,7 +344,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.StokIslemleri
 
         private void cbTur_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var stokFisiTuru = (StokFisiTuru)(byte)((EnumListItem)cbTur.SelectedItem).Value;
+            var stokFisiTuru = (StokFisiTuru)((EnumListItem)cbTur.SelectedItem).Value;
             this.Text = $"{_formOpenMode.ToDisplayString()} - {stokFisiTuru.ToDisplayString()}";
             switch (stokFisiTuru)
             {
