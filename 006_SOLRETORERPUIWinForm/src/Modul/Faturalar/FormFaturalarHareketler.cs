@@ -79,7 +79,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
 
                 // With quick sale on, a saved sale goes straight on to a new sales invoice.
                 // This only happens when the sale dialog returned OK.
-                if (Session.HizliSatis == true)
+                if (Session.HizliSatis)
                 {
                     btnSatisFaturasiEkle_ItemClick(sender, e);
                 }
@@ -143,8 +143,8 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
                 }
 
                 // Account and cash movements point at the invoice id directly.
-                var cariHesapFisSatirlari = Data.UnitOfWork.GetCariHesapHareketleriRepository().ToList(x => x.Modul == CariHesapHareketiModul.Fatura && x.ReferansId == fatura.Id);
-                cariHesapFisSatirlari.ForEach(x => Data.UnitOfWork.GetCariHesapHareketleriRepository().Delete(x));
+                var cariHesapHareketleri = Data.UnitOfWork.GetCariHesapHareketleriRepository().ToList(x => x.Modul == CariHesapHareketiModul.Fatura && x.ReferansId == fatura.Id);
+                cariHesapHareketleri.ForEach(x => Data.UnitOfWork.GetCariHesapHareketleriRepository().Delete(x));
 
                 var kasaHareketleri = Data.UnitOfWork.GetKasaHareketleriRepository().ToList(x => x.Modul == KasaHareketiModul.Fatura && x.ReferansId == fatura.Id);
                 kasaHareketleri.ForEach(x => Data.UnitOfWork.GetKasaHareketleriRepository().Delete(x));
@@ -171,7 +171,7 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Faturalar
 
             // View mode only, so the grid is not reloaded afterwards.
             var form = new FormFatura(FormOpenMode.View, Data.UnitOfWork.GetFaturalarRepository().First(x => x.Id == id).Tur, id);
-            DialogResult result = form.ShowDialog();
+            form.ShowDialog();
             form.Dispose();
         }
 
