@@ -111,9 +111,9 @@ namespace SOLRETOR.ERP.UI.WinForm
         void AddDefaultEntities()
         {
             // Seeding is gated on the Isyeri table being empty, not on Birim.
-            var birim = Data.UnitOfWork.GetIsyerleriRepository().FirstOrDefault();
+            var isyeri = Data.UnitOfWork.GetIsyerleriRepository().FirstOrDefault();
 
-            if (birim == null)
+            if (isyeri == null)
             {
                 Data.UnitOfWork.GetBirimlerRepository().Insert(new Birim { Kod = "01", Aciklama = "ADET" });
                 // The Isyeri is created through the Depo's navigation property, so one insert adds

@@ -522,10 +522,10 @@ namespace SOLRETOR.ERP.UI.WinForm.Modul.Tanimlar
             }
 
             //Girilen barkod daha önce herhangi bir stoğa tanımlı mı
-            var barkodlar = gridViewBarkod.RowCount;
+            var rowCount = gridViewBarkod.RowCount;
             var tanimliBarkodVar = false;
             var stokId = _stok?.Id ?? 0;
-            for (int i = 0; i < barkodlar; i++)
+            for (int i = 0; i < rowCount; i++)
             {
                 var rowHandle = gridViewBarkod.GetVisibleRowHandle(i);
                 // The null check skips handles that carry no Barkod, such as the new-item row.
