@@ -85,10 +85,10 @@ namespace SOLRETOR.ERP.DataAccess.CustomORM
         {
             Action<object> convert = after != null ? new Action<object>(x => after((T)x)): null;
             // headre item id num setlemak icin delegate
-            var server  =_server.Add(entity, translator, ExecuteQueryType.Insert, convert); // execute queryitem
+            var queryItem = _server.Add(entity, translator, ExecuteQueryType.Insert, convert); // execute queryitem
             //items 
             var ret = new AfterInsert<T>();
-            ret.ExecuteQueryItem = server;
+            ret.ExecuteQueryItem = queryItem;
             return ret;
         }
 
@@ -98,7 +98,7 @@ namespace SOLRETOR.ERP.DataAccess.CustomORM
 
         public void Update<T>(T entity, Action<T> after, IQueryTranslator translator) where T : class, new()
         {
-            Action<object> convert = new Action<object>(x => after((T)x));
+            Action<object> convert = x => after((T)x);
             _server.Add(entity, translator, ExecuteQueryType.Update, convert);
         }
 
@@ -108,7 +108,7 @@ namespace SOLRETOR.ERP.DataAccess.CustomORM
 
         public void Delete<T>(T entity, Action<T> after, IQueryTranslator translator) where T : class, new()
         {
-            Action<object> convert = new Action<object>(x => after((T)x));
+            Action<object> convert = x => after((T)x);
             _server.Add(entity, translator, ExecuteQueryType.Delete, convert);
         }
 

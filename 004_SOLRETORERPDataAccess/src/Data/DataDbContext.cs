@@ -105,9 +105,7 @@ namespace SOLRETOR.ERP.DataAccess.Data
                 entity.DegistirenKullaniciId = BaseEntity.USER_ID;
             }
 
-            var result = base.SaveChanges();
-
-            return result;
+            return base.SaveChanges();
 		}
     }
 }
