@@ -290,11 +290,11 @@ namespace SOLRETOR.ERP.Repositories.Data
             {
                 try
                 {
-                    // Despite the name, these are the rows that are kept. The totals come only
-                    // from rows whose ids are not in silinenSatirIdleri.
-                    var silinenler = hareketler.Where(x => !silinenSatirIdleri.Any(s => s == x.Id));
-                    fis.ToplamBorc = silinenler.Sum(x => x.Borc);
-                    fis.ToplamAlacak = silinenler.Sum(x => x.Alacak);
+                    // These are the rows that are kept. The totals come only from rows whose ids
+                    // are not in silinenSatirIdleri.
+                    var kalanHareketler = hareketler.Where(x => !silinenSatirIdleri.Any(s => s == x.Id));
+                    fis.ToplamBorc = kalanHareketler.Sum(x => x.Borc);
+                    fis.ToplamAlacak = kalanHareketler.Sum(x => x.Alacak);
                     // Rows with Id 0 have not been stored yet.
                     var eklenecekHareketler = hareketler.Where(x => x.Id == 0).ToList();
 
@@ -378,18 +378,18 @@ namespace SOLRETOR.ERP.Repositories.Data
                 try
                 {
                     IBankaFisiRepository repository = new BankaFisiRepository((DataDbContext)Context);
-                    IRepository<BankaHareketi> bankaHareketlerContext = new Repository<BankaHareketi>(Context);
-                    IRepository<CariHesapHareketi> cariHareketlerContext = new Repository<CariHesapHareketi>(Context);
+                    IRepository<BankaHareketi> bankaHareketiRepository = new Repository<BankaHareketi>(Context);
+                    IRepository<CariHesapHareketi> cariHareketiRepository = new Repository<CariHesapHareketi>(Context);
 
                     var fis = repository.First(x => x.Id == fisId);
                     repository.Delete(fis);
 
                     // Current-account rows point at the voucher's bank rows by their ids.
                     var satirlar = Context.Set<BankaHareketi>().Where(h => h.Modul == BankaHareketiModul.BankaFisi && h.ReferansId == fisId);
-                    var cariHareketler = cariHareketlerContext.ToList(x => x.Modul == CariHesapHareketiModul.BankaHareketi && satirlar.Any(h => h.Id == x.ReferansId));
+                    var cariHareketler = cariHareketiRepository.ToList(x => x.Modul == CariHesapHareketiModul.BankaHareketi && satirlar.Any(h => h.Id == x.ReferansId));
                     foreach (var cariHareket in cariHareketler)
                     {
-                        cariHareketlerContext.Delete(cariHareket);
+                        cariHareketiRepository.Delete(cariHareket);
                     }
 
                     var bankaHareketler = Context.Set<BankaHareketi>()
@@ -406,7 +406,7 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                     foreach (var bankaHareket in bankaHareketler)
                     {
-                        bankaHareketlerContext.Delete(bankaHareket);
+                        bankaHareketiRepository.Delete(bankaHareket);
                     }
 
                     var ret = Context.SaveChanges();
