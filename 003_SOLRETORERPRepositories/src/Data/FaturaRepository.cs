@@ -210,11 +210,9 @@ namespace SOLRETOR.ERP.Repositories.Data
                 {
                     /// Stok Hareketi, Cari Hesap Hareketi ve Kasa Hareketi işlenirken satırların kaydedildiğine emin olmak için değişiklikler önce kaydediliyor.
                     var faturaSatirlari = fatura.Satirlar.Where(x => x != null);
-                    var duzenlenecek = faturaSatirlari.Where(x => x.Id != 0 && !silinenSatirIdleri.Any(s => s == x.Id)).ToList();
-                    var eklenecek = faturaSatirlari.Where(x => x.Id == 0).ToList();
-                    // This list holds line objects, not Ids. New lines (Id 0) are included, and
-                    // their Ids are read later in the loop, after the save has assigned them.
-                    var eklenmemeisSatirIdleri = faturaSatirlari.Where(x => !silinenSatirIdleri.Any(s => s == x.Id)).ToList();
+                    // New lines (Id 0) are included, and their Ids are read later in the loop,
+                    // after the save has assigned them.
+                    var kalanSatirlar = faturaSatirlari.Where(x => !silinenSatirIdleri.Any(s => s == x.Id)).ToList();
                     var silinecek = faturaSatirlari.Where(x => silinenSatirIdleri.Any(s => s == x.Id)).ToList();
 
                     // Saves pending edits first so that new lines have Ids to use as ReferansId.
@@ -225,11 +223,11 @@ namespace SOLRETOR.ERP.Repositories.Data
                     /// Stok Hareketi Gerekirse oluşturuluyor ve güncelleniyor.
                     if (fatura.Durum == FaturaDurumu.SevkEdildi)
                     {
-                        foreach (var eklenecekSatir in eklenmemeisSatirIdleri)
+                        foreach (var kalanSatir in kalanSatirlar)
                         {
                             // At most one stock movement is expected per line, found by module and
                             // line Id. If none exists, a new one is created.
-                            var stokHareket = Context.Set<StokHareketi>().FirstOrDefault(x => x.Modul == StokHareketiModul.FaturaSatiri && x.ReferansId == eklenecekSatir.Id);
+                            var stokHareket = Context.Set<StokHareketi>().FirstOrDefault(x => x.Modul == StokHareketiModul.FaturaSatiri && x.ReferansId == kalanSatir.Id);
 
                             var insert = stokHareket == null;
 
@@ -240,19 +238,19 @@ namespace SOLRETOR.ERP.Repositories.Data
 
                             stokHareket.Modul = StokHareketiModul.FaturaSatiri;
                             stokHareket.Tur = (byte)fatura.Tur;
-                            stokHareket.ReferansId = eklenecekSatir.Id;
+                            stokHareket.ReferansId = kalanSatir.Id;
                             stokHareket.FisNumarasi = fatura.FaturaNumarasi;
                             stokHareket.Tarih = fatura.Tarih;
                             stokHareket.CariKart = fatura.CariKart;
-                            stokHareket.Stok = eklenecekSatir.Stok;
-                            stokHareket.Birim = eklenecekSatir.Birim;
-                            stokHareket.BirimFiyati = eklenecekSatir.BirimFiyati;
-                            stokHareket.Tutar = eklenecekSatir.Tutar;
+                            stokHareket.Stok = kalanSatir.Stok;
+                            stokHareket.Birim = kalanSatir.Birim;
+                            stokHareket.BirimFiyati = kalanSatir.BirimFiyati;
+                            stokHareket.Tutar = kalanSatir.Tutar;
                             stokHareket.Depo = fatura.Depo;
 
                             if (fatura.Tur == FaturaTuru.AlisFaturasi)
                             {
-                                stokHareket.MiktarGiris = eklenecekSatir.Miktar;
+                                stokHareket.MiktarGiris = kalanSatir.Miktar;
 
                                 if (stokHareket.Birim == stokHareket.Stok.Birim)
                                 {   // Kullanıcının işlem yaptığı birim stokun ana birimi ile aynı
@@ -276,7 +274,7 @@ namespace SOLRETOR.ERP.Repositories.Data
                             }
                             else if (fatura.Tur == FaturaTuru.SatisFaturasi)
                             {
-                                stokHareket.MiktarCikis = eklenecekSatir.Miktar;
+                                stokHareket.MiktarCikis = kalanSatir.Miktar;
 
                                 if (stokHareket.Birim == stokHareket.Stok.Birim)
                                 {   // Kullanıcının işlem yaptığı birim stokun ana birimi ile aynı
