@@ -37,12 +37,12 @@ namespace SOLRETOR.ERP.Repositories.Data
         {
             // ReferansId is matched only against this module's lines, because lines from other
             // modules can carry the same id.
-            IQueryable<CariHesapHareketi> histories = Context.Set<CariHesapHareketi>().Where(x => x.Modul == CariHesapHareketiModul.CariHesapFisi);
+            IQueryable<CariHesapHareketi> hareketler = Context.Set<CariHesapHareketi>().Where(x => x.Modul == CariHesapHareketiModul.CariHesapFisi);
 
-            var onlyDates = Set.Include(x => x.OzelKod)
+            var fisler = Set.Include(x => x.OzelKod)
                     .Include(x => x.Kasa)
                     .Include(x => x.Isyeri)
-                    .GroupJoin(histories, h => h.Id, f => f.ReferansId, (f, h) => new
+                    .GroupJoin(hareketler, f => f.Id, h => h.ReferansId, (f, h) => new
                     {
                         Id = f.Id,
                         Tur = f.Tur,
@@ -65,7 +65,7 @@ namespace SOLRETOR.ERP.Repositories.Data
 
             // The second projection runs in memory after ToList, since ToDisplayString cannot be
             // translated to SQL.
-            return onlyDates.Select(fis => new CariHesapFisiView
+            return fisler.Select(fis => new CariHesapFisiView
             {
                 Id = fis.Id,
                 Tur = fis.Tur.ToDisplayString(),

@@ -87,10 +87,9 @@ namespace SOLRETOR.ERP.Repositories.Data
             // The next code is built from the code of the active account with the highest Id, not
             // from the highest code. If accounts exist but none is active, First throws
             // InvalidOperationException.
-            var sonArac = Set.OrderByDescending(x=>x.Id).Where(x => x.Aktif).First();
-            var sonKodu = sonArac.Kod;
+            var sonCariKart = Set.OrderByDescending(x=>x.Id).Where(x => x.Aktif).First();
 
-            return Sablon.Artir(sonKodu);
+            return Sablon.Artir(sonCariKart.Kod);
         }
 
         public DataSet GetEkstreDataSet(int cariKartId)

@@ -83,7 +83,7 @@ namespace SOLRETOR.ERP.Repositories.Data
 
         public int UpdateWithTransaction(StokFisi fis, IEnumerable<StokHareketi> hareketler, Depo depo)
         {
-            // Sarf slips are never updated; nothing is touched and 0 is returned.
+            // Sayım eksiği slips are never updated; nothing is touched and 0 is returned.
             if (fis.Tur == StokFisiTuru.SayimEksigiFisi) return 0;
 
             // This filter is lazy and reruns on each enumeration below.
